@@ -2320,6 +2320,9 @@ namespace OpenTKLib
 
             do
             {
+                // The splitter takes the whole buffer, so bytes a short last read leaves from the
+                // chunk before are cleared rather than split into records again.
+                Array.Clear(allData, 0, allData.Length);
                 if (fs.Read(allData, 0, allData.Length) <= 0)
                 {
                     break;
@@ -2430,6 +2433,7 @@ namespace OpenTKLib
                     {
                         break;
                     }
+                    Array.Clear(allData, 0, allData.Length);
                     if (fs.Read(allData, 0, allData.Length) <= 0)
                     {
                         break;
@@ -2699,7 +2703,7 @@ namespace OpenTKLib
                                         // Every later record holds offsets from that base.
                                         if (outblt.isInit == false)
                                         {
-                                            outblt.setInitLocation(imup.x, imup.y, imup.z / 1000.0, pointtimestamp);
+                                            outblt.setInitLocation(imup.x / 1000.0, imup.y / 1000.0, imup.z / 1000.0, pointtimestamp);
 
                                             double outbase_x = outblt.baseX;
                                             double outbase_y = outblt.baseY;
@@ -2774,6 +2778,7 @@ namespace OpenTKLib
 
                 while (true)
                 {
+                    Array.Clear(allData, 0, allData.Length);
                     if (fs.Read(allData, 0, allData.Length) <= 0)
                     {
                         break;
@@ -3212,6 +3217,7 @@ namespace OpenTKLib
                     {
                         break;
                     }
+                    Array.Clear(allData, 0, allData.Length);
                     if (fs.Read(allData, 0, allData.Length) <= 0)
                     {
                         break;
@@ -3528,7 +3534,7 @@ namespace OpenTKLib
 
                                         if (outblt.isInit == false)
                                         {
-                                            outblt.setInitLocation(imup.x, imup.y, imup.z / 1000.0, pointtimestamp);
+                                            outblt.setInitLocation(imup.x / 1000.0, imup.y / 1000.0, imup.z / 1000.0, pointtimestamp);
 
                                             double outbase_x = outblt.baseX;
                                             double outbase_y = outblt.baseY;

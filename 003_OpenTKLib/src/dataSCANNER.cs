@@ -518,12 +518,22 @@ namespace OpenTKLib
         {
             scanCycleData rScd = null;
 
-            while (fs.Read(resBytes, 0, resBytes.Length) > 0)
+            // Records already split off a chunk are used before the next chunk is read.
+            byte[] dt = log_split.GetRec();
+            while (true)
             {
-                // The whole buffer is passed even when Read filled only part of it. On the last
-                // chunk, bytes left from the previous read go in again.
-                log_split.AddLog(resBytes);
-                byte[] dt = log_split.GetRec();
+                if (dt == null)
+                {
+                    // The whole buffer is passed even when Read filled only part of it, so it is
+                    // cleared first and a short last chunk does not bring back the chunk before.
+                    Array.Clear(resBytes, 0, resBytes.Length);
+                    if (fs.Read(resBytes, 0, resBytes.Length) <= 0)
+                    {
+                        break;
+                    }
+                    log_split.AddLog(resBytes);
+                    dt = log_split.GetRec();
+                }
 
                 while (dt != null)
                 {
@@ -603,6 +613,7 @@ namespace OpenTKLib
             {
                 firstTimeStamp = epoch;
             }
+            scd.baseUtc = utcOf1stData.AddMilliseconds(scd.timeStamp - firstTimeStamp);
 
             sioe[3] = data[point++];
             sioe[2] = data[point++];
@@ -637,18 +648,21 @@ namespace OpenTKLib
             sioe[1] = data[point++];
             sioe[0] = data[point++];
             UInt32 scd_syncSt1 = BitConverter.ToUInt32(sioe, 0);
+            scd.syncStatus1 = (Int32)scd_syncSt1;
 
             sioe[3] = data[point++];
             sioe[2] = data[point++];
             sioe[1] = data[point++];
             sioe[0] = data[point++];
             UInt32 scd_syncSt2 = BitConverter.ToUInt32(sioe, 0);
+            scd.syncStatus2 = (Int32)scd_syncSt2;
 
             sioe[3] = data[point++];
             sioe[2] = data[point++];
             sioe[1] = data[point++];
             sioe[0] = data[point++];
             UInt32 scd_syncSt3 = BitConverter.ToUInt32(sioe, 0);
+            scd.syncStatus3 = (Int32)scd_syncSt3;
 
             sioe[3] = data[point++];
             sioe[2] = data[point++];
@@ -758,6 +772,7 @@ namespace OpenTKLib
                 //==============================================
             }
 
+            scd.valid = true;
             return scd;
         }
 

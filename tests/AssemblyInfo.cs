@@ -1,0 +1,4 @@
+using Xunit;
+
+// The processing keeps static state (the KML writer, the preview origin) and drives WinForms.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
