@@ -243,6 +243,10 @@ namespace LightViewer
                         {
                             continue;
                         }
+                        catch (NotImplementedException)
+                        {
+                            break;
+                        }
                     }
                     // Unless the file is small, at least every tenth point is skipped.
                     if (Rate < 10 && red128AtOnce == false)
@@ -258,7 +262,7 @@ namespace LightViewer
                         long byteSize = reader.BaseStream.Length;
                         // The loop stops when fewer than 12 bytes remain, which is one point of
                         // three floats.
-                        while (reader.BaseStream.Position < (byteSize - 12))
+                        while (reader.BaseStream.Position <= (byteSize - 12))
                         {
                             after = (int)(((100 * reader.BaseStream.Position) / byteSize));
                             // The progress form is only updated when the whole percentage

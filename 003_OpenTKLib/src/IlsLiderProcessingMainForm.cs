@@ -242,6 +242,18 @@ namespace OpenTKLib
 
         void dataGridView_Scan_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex != COL_PREVIEW)
+            {
+                return;
+            }
+            DataGridViewRow row = dataGridView_Scan.Rows[e.RowIndex];
+            if ("Preview".Equals(row.Cells[COL_PREVIEW].Value) && row.Tag is MainProcess)
+            {
+                using (LightViewer.PreviewWindow preview = new LightViewer.PreviewWindow(((MainProcess)row.Tag).previewFilename))
+                {
+                    preview.Run(30.0);
+                }
+            }
         }
     }
 }
