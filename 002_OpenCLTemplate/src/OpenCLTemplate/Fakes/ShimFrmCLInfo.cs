@@ -1,6 +1,5 @@
 namespace OpenCLTemplate.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using OpenCLTemplate;
     using System;

@@ -1,5 +1,4 @@
 namespace OpenCLTemplate.Fakes {
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using OpenCLTemplate;
     using System.Diagnostics;

@@ -1,0 +1,36 @@
+// Stand-in for the Fakes runtime's delegate types: the shapes the generated test doubles in
+// 002_OpenCLTemplate name, written for this project (see stubs/README.md).
+namespace Microsoft.QualityTools.Testing.Fakes
+{
+    public static class FakesDelegates
+    {
+        public delegate void Action();
+        public delegate void Action<T1>(T1 arg1);
+        public delegate void Action<T1, T2>(T1 arg1, T2 arg2);
+        public delegate void Action<T1, T2, T3>(T1 arg1, T2 arg2, T3 arg3);
+        public delegate void Action<T1, T2, T3, T4>(T1 arg1, T2 arg2, T3 arg3, T4 arg4);
+        public delegate void Action<T1, T2, T3, T4, T5>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5);
+        public delegate void Action<T1, T2, T3, T4, T5, T6>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6);
+        public delegate void Action<T1, T2, T3, T4, T5, T6, T7>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7);
+        public delegate void Action<T1, T2, T3, T4, T5, T6, T7, T8>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8);
+        public delegate void Action<T1, T2, T3, T4, T5, T6, T7, T8, T9>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9);
+        public delegate void Action<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9, T10 arg10);
+        public delegate TResult Func<TResult>();
+        public delegate TResult Func<T1, TResult>(T1 arg1);
+        public delegate TResult Func<T1, T2, TResult>(T1 arg1, T2 arg2);
+        public delegate TResult Func<T1, T2, T3, TResult>(T1 arg1, T2 arg2, T3 arg3);
+        public delegate TResult Func<T1, T2, T3, T4, TResult>(T1 arg1, T2 arg2, T3 arg3, T4 arg4);
+        public delegate TResult Func<T1, T2, T3, T4, T5, TResult>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5);
+        public delegate TResult Func<T1, T2, T3, T4, T5, T6, TResult>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6);
+        public delegate TResult Func<T1, T2, T3, T4, T5, T6, T7, TResult>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7);
+        public delegate TResult OutFunc<T1, T2, TResult>(T1 arg1, out T2 arg2);
+        public delegate TResult OutFunc<T1, T2, T3, TResult>(T1 arg1, T2 arg2, out T3 arg3);
+        public delegate TResult OutFunc<T1, T2, T3, T4, TResult>(T1 arg1, T2 arg2, T3 arg3, out T4 arg4);
+        public delegate void RefAction<T1>(ref T1 arg1);
+        public delegate void RefAction<T1, T2>(T1 arg1, ref T2 arg2);
+        public delegate void RefAction<T1, T2, T3>(T1 arg1, T2 arg2, ref T3 arg3);
+        public delegate void RefAction<T1, T2, T3, T4>(T1 arg1, T2 arg2, T3 arg3, ref T4 arg4);
+        public delegate void RefAction<T1, T2, T3, T4, T5>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, ref T5 arg5);
+        public delegate TResult RefFunc<T1, TResult>(ref T1 arg1);
+    }
+}
