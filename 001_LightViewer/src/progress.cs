@@ -20,6 +20,16 @@ namespace LightViewer
             Controls.Add(progressBar);
         }
 
+        /// <summary>
+        /// Closes and lets the window system take the window away at once, as the caller goes on
+        /// without pumping WinForms messages.
+        /// </summary>
+        public new void Close()
+        {
+            base.Close();
+            Application.DoEvents();
+        }
+
         public void setvalue(int percent)
         {
             if (IsDisposed)

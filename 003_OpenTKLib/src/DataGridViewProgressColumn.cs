@@ -28,6 +28,8 @@ namespace OpenTKLib
         public Color ProgressColor = Color.FromArgb(50, 153, 171);
         public string ProgressText = "";
 
+        static readonly Bitmap emptyImage = new Bitmap(1, 1);
+
         public DataGridViewProgressCell()
         {
             ValueType = typeof(int);
@@ -35,7 +37,7 @@ namespace OpenTKLib
 
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {
-            return new Bitmap(1, 1);
+            return emptyImage;
         }
 
         protected override void Paint(Graphics g, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
