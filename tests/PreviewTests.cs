@@ -101,6 +101,9 @@ namespace Tests
             cam.changeNearFar(20.0, 5.0);
             Assert.Equal(995f, cam.Near);
             Assert.Equal(1015f, cam.Far);
+            cam.changeNearFar();
+            Assert.Equal(-999999f, cam.Near);
+            Assert.Equal(999999f, cam.Far);
 
             cam.Projection = Camera.ProjectionType.ORTHOGRAPHICS;
             cam.AspectRatio = 2f;
