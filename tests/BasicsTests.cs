@@ -66,22 +66,17 @@ namespace Tests
             Assert.Equal(new DateTime(2024, 1, 1, 0, 0, 12), b.getDT(12f));
         }
 
-        static void WriteBE(List<byte> b, uint v)
-        {
-            b.Add((byte)(v >> 24)); b.Add((byte)(v >> 16)); b.Add((byte)(v >> 8)); b.Add((byte)v);
-        }
-
         static byte[] StonexRecord(uint scan, uint timeStamp, uint s1, uint s2, uint s3, int points)
         {
             List<byte> b = new List<byte>(Encoding.ASCII.GetBytes("GSCN"));
             foreach (uint v in new uint[] { 0, 1, scan, timeStamp, 0, 0, 1, 0, s1, s2, s3, (uint)points })
             {
-                WriteBE(b, v);
+                TestData.WriteBE(b, v);
             }
             for (int i = 0; i < points; i++)
             {
-                WriteBE(b, 1000);
-                WriteBE(b, 7048);
+                TestData.WriteBE(b, 1000);
+                TestData.WriteBE(b, 7048);
             }
             return b.ToArray();
         }

@@ -128,7 +128,7 @@ namespace Tests
             }
         }
 
-        static void WriteBE(List<byte> b, uint v)
+        public static void WriteBE(List<byte> b, uint v)
         {
             b.Add((byte)(v >> 24)); b.Add((byte)(v >> 16)); b.Add((byte)(v >> 8)); b.Add((byte)v);
         }

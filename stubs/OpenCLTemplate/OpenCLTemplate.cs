@@ -76,7 +76,7 @@ namespace OpenCLTemplate.CLGLInterop
     /// <summary>
     /// A 3D vector.
     /// </summary>
-    public class Vector : IComparable<Vector>
+    public class Vector
     {
         public double x, y, z;
 
@@ -98,11 +98,6 @@ namespace OpenCLTemplate.CLGLInterop
         public double norm()
         {
             return Math.Sqrt(x * x + y * y + z * z);
-        }
-
-        public int CompareTo(Vector other)
-        {
-            return norm().CompareTo(other.norm());
         }
 
         public override string ToString()
@@ -285,16 +280,16 @@ namespace OpenCLTemplate.MachineLearning
         public int maxPasses;
         public KernelType kernelType;
 
-        public ProblemConfig(float Lambda, float newC, float newTol, int newMaxPasses) : this(Lambda, newC, newTol, newMaxPasses, KernelType.RBF)
-        {
-        }
-
-        public ProblemConfig(float Lambda, float newC, float newTol, int newMaxPasses, KernelType newKernelType)
+        public ProblemConfig(float Lambda, float newC, float newTol, int newMaxPasses)
         {
             this.Lambda = Lambda;
             C = newC;
             tol = newTol;
             maxPasses = newMaxPasses;
+        }
+
+        public ProblemConfig(float Lambda, float newC, float newTol, int newMaxPasses, KernelType newKernelType) : this(Lambda, newC, newTol, newMaxPasses)
+        {
             kernelType = newKernelType;
         }
     }
