@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using LightViewer;
 using OpenTK;
 using OpenTK.Graphics.OpenGL;
@@ -90,6 +92,31 @@ namespace Tests
                 Assert.Equal(1000f, (window.camera.Position - window.camera.center).Length, 1);
             }
             Assert.True(lit > 1000, "lit pixels: " + lit);
+        }
+
+        [Fact]
+        public void PreviewCell_ReleasesTheGridsMouseCapture()
+        {
+            using (OpenTKLib.IlsLiderProcessingMainForm form = new OpenTKLib.IlsLiderProcessingMainForm())
+            {
+                OpenTKLib.MainProcess process = new OpenTKLib.MainProcess("nav.gps", "", "scan.bin", "scan.txt", form);
+                process.previewFilename = WritePreview(2000, i => new Vector3(i, 0, 0));
+                form.dataGridView_Scan.Rows.Add("scan.bin");
+                form.dataGridView_Scan.Rows[0].Tag = process;
+                form.enablePreview("scan.bin");
+                form.ShowPreviewVisible();
+                form.Show();
+                // A click leaves the grid holding the pointer. The viewer's load pumps messages, so
+                // the timer looks at the grid while the preview opens, then ends the run.
+                form.dataGridView_Scan.Capture = true;
+                bool? captured = null;
+                Timer timer = new Timer { Interval = 1 };
+                timer.Tick += (s, e) => { timer.Stop(); captured = form.dataGridView_Scan.Capture; throw new OperationCanceledException(); };
+                timer.Start();
+                Record.Exception(() => typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form.dataGridView_Scan, new object[] { new DataGridViewCellEventArgs(8, 0) }));
+                Assert.False(captured);
+            }
         }
 
         [Fact]

@@ -17,7 +17,11 @@ namespace Tests
 
         static IlsLiderProcessingMainForm Run(string nav, string scan)
         {
-            IlsLiderProcessingMainForm form = new IlsLiderProcessingMainForm();
+            return Run(new IlsLiderProcessingMainForm(), nav, scan);
+        }
+
+        static IlsLiderProcessingMainForm Run(IlsLiderProcessingMainForm form, string nav, string scan)
+        {
             form.textBox_NavFile.Text = nav;
             form.checkBox_LASExport.Checked = true;
             form.dataGridView_Scan.Rows.Add(scan);
@@ -60,7 +64,7 @@ namespace Tests
             List<double[]> cloud = ReadPreview(Path.Combine(dir, "Preview", name + ".prev2"), out origin);
             Assert.Equal(points, cloud.Count);
             simpleLatlon2meter slm = new simpleLatlon2meter();
-            double east = slm.getXY(35.0, 139.0)[0] + 10.0;
+            double east = cloud[0][0];
             double south = slm.getXY(35.0, 139.0)[1];
             double north = slm.getXY(35.0 + 80 * 1e-6, 139.0)[1];
             foreach (double[] p in cloud)
@@ -73,6 +77,8 @@ namespace Tests
             XNamespace ns = "http://www.opengis.net/kml/2.2";
             XDocument kml = XDocument.Load(Path.Combine(dir, "Kml", name + ".kml"));
             Assert.Equal(points / 10, kml.Descendants(ns + "Placemark").Count());
+            double[] end = kml.Descendants(ns + "coordinates").First().Value.Trim().Split(' ')[0].Split(',').Select(double.Parse).ToArray();
+            Assert.Equal(10.0, (end[0] - 139.0) * Math.PI / 180.0 * 6378137.0 * Math.Cos(end[1] * Math.PI / 180.0), 2);
 
             using (BinaryReader las = new BinaryReader(File.OpenRead(Path.Combine(dir, "Result", "Las(Pre)", name + ".las"))))
             {
@@ -97,7 +103,7 @@ namespace Tests
             logs.AddRange(TestData.Trajectory(T0.AddSeconds(17), 8.0, 35.0, 139.0, 0.0));
             string nav = TestData.NavFile(dir, new string[0], logs);
             uint baseSec = (uint)(T0 - new DateTime(1970, 1, 1)).TotalSeconds;
-            string name = "TDOT__20240129_100000";
+            string name = "TDOT";
             string scan = TestData.ScanFile(dir, name + ".bin", Enumerable.Range(0, 120).Select(i =>
                 TestData.ScanRecord((uint)(101 + i), (uint)(i * 50), (uint)(i * 50 + 40), baseSec, StatusOk, 10, TenMetres)));
 
@@ -106,7 +112,8 @@ namespace Tests
                 DataGridViewRow row = form.dataGridView_Scan.Rows[0];
                 Assert.Equal("PPS/GNSS", row.Cells[3].Value);
                 Assert.Equal("10:00:00 - 10:00:05", row.Cells[1].Value);
-                Assert.Equal(98, ((DataGridViewProgressCell)row.Cells[6]).Value);
+                Assert.Equal(100, ((DataGridViewProgressCell)row.Cells[6]).Value);
+                Assert.Equal("Done", ((DataGridViewProgressCell)row.Cells[6]).ProgressText);
                 CheckOutputs(form, dir, name);
             }
         }
@@ -135,8 +142,8 @@ namespace Tests
                 DataGridViewRow row = form.dataGridView_Scan.Rows[0];
                 Assert.Equal("10:00:12", ((string)row.Cells[1].Value).Substring(0, 8));
                 Assert.True(int.Parse((string)row.Cells[3].Value) > 1000);
-                Assert.Equal(98, ((DataGridViewProgressCell)row.Cells[6]).Value);
-                Assert.Equal("Checking...", ((DataGridViewProgressCell)row.Cells[6]).ProgressText);
+                Assert.Equal(100, ((DataGridViewProgressCell)row.Cells[6]).Value);
+                Assert.Equal("Done", ((DataGridViewProgressCell)row.Cells[6]).ProgressText);
                 CheckOutputs(form, dir, name);
                 for (int n = 1; n <= 4; n++)
                 {
@@ -146,10 +153,10 @@ namespace Tests
         }
 
         [Fact]
-        public void Stop_EndsTheRunBeforeAnyPoint()
+        public void Stop_EndsTheRun()
         {
             string dir = TestData.NewDir();
-            string nav = TestData.NavFile(dir, new string[0], TestData.Trajectory(T0.AddSeconds(17), 8.0, 35.0, 139.0, 0.0));
+            string nav = TestData.NavFile(dir, new string[0], TestData.Trajectory(T0.AddSeconds(17), 12.0, 35.0, 139.0, 0.0));
             uint baseSec = (uint)(T0 - new DateTime(1970, 1, 1)).TotalSeconds;
             string scan = TestData.ScanFile(dir, "TDOT__20240129_100000.bin", Enumerable.Range(0, 400).Select(i =>
                 TestData.ScanRecord((uint)(101 + i), (uint)(i * 50), (uint)(i * 50 + 40), baseSec, StatusOk, 10, TenMetres)));
@@ -163,6 +170,25 @@ namespace Tests
                 DataGridViewRow row = form.dataGridView_Scan.Rows[0];
                 Assert.Equal("0", row.Cells[4].Value);
                 Assert.Equal("Error: No Valid Scan", ((DataGridViewProgressCell)row.Cells[6]).ProgressText);
+            }
+
+            // Stop pressed while the points are made, at the progress update of scan 300.
+            scan = TestData.ScanFile(dir, "TDOT__20240129_100000.bin", Enumerable.Range(0, 210).Select(i =>
+                TestData.ScanRecord((uint)(101 + i), (uint)(i * 50), (uint)(i * 50 + 40), baseSec, StatusOk, 10, TenMetres)));
+            using (IlsLiderProcessingMainForm form = new IlsLiderProcessingMainForm())
+            {
+                form.dataGridView_Scan.CellValueChanged += (s, e) =>
+                {
+                    if (e.ColumnIndex == 6 && 95.Equals(form.dataGridView_Scan[e.ColumnIndex, e.RowIndex].Value))
+                    {
+                        form.button_Stop.PerformClick();
+                    }
+                };
+                Run(form, nav, scan);
+                DataGridViewRow row = form.dataGridView_Scan.Rows[0];
+                Assert.InRange(int.Parse((string)row.Cells[4].Value), 1, 1999);
+                Assert.Equal(100, ((DataGridViewProgressCell)row.Cells[6]).Value);
+                Assert.Equal("Stopped", ((DataGridViewProgressCell)row.Cells[6]).ProgressText);
             }
         }
 

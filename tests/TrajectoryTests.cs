@@ -81,7 +81,9 @@ namespace Tests
             double lat = 35.0 + 50.5 * 0.02e-6;
             Assert.Equal(lat, ret.lat, 9);
             Assert.Equal(10.0, ret.heading, 9);
-            double[] xy = new simpleLatlon2meter().getXY(lat, 139.0);
+            simpleLatlon2meter slm = new simpleLatlon2meter();
+            slm.getXY(35.0, 139.0);
+            double[] xy = slm.getXY(lat, 139.0);
             Assert.Equal(xy[0], ret.x, 3);
             Assert.Equal(xy[1], ret.y, 3);
         }
@@ -117,10 +119,17 @@ namespace Tests
                 Assert.Equal(heading == 0 ? 0.0 : -10000.0, p.y, 6);
                 Assert.Equal(0.0, p.z, 6);
             }
-            double[] xy = new simpleLatlon2meter().getXY(35.5, 139.25);
-            double[] ll = new simpleLatlon2meter().getLatLon(xy[0] + 10.0, xy[1]);
-            Assert.Equal(35.5, ll[0], 9);
-            Assert.True(ll[1] > 139.25);
+        }
+
+        [Fact]
+        public void SimpleLatlon2meter_OffsetsAreGroundMetres()
+        {
+            simpleLatlon2meter slm = new simpleLatlon2meter();
+            double[] xy = slm.getXY(35.68, 139.77);
+            double[] ll = slm.getLatLon(xy[0] + 3.0, xy[1] + 4.0);
+            double p1 = 35.68 * Math.PI / 180.0, p2 = ll[0] * Math.PI / 180.0, dl = (ll[1] - 139.77) * Math.PI / 180.0;
+            double a = Math.Pow(Math.Sin((p2 - p1) / 2), 2) + Math.Cos(p1) * Math.Cos(p2) * Math.Pow(Math.Sin(dl / 2), 2);
+            Assert.Equal(5.0, 2 * 6378137.0 * Math.Asin(Math.Sqrt(a)), 3);
         }
     }
 }

@@ -157,11 +157,18 @@ namespace OpenTKLib
                 string scanFile = row.Cells[0].Value.ToString();
                 try
                 {
-                    DateTime scanStart = DateTime.ParseExact(Path.GetFileNameWithoutExtension(scanFile).Replace("__", ",").Replace("-", ",").Split(',')[1], "yyyyMMdd_HHmmss", null);
+                    // A name without the time gives no start time; MainProcess reports it itself.
+                    string[] nameParts = Path.GetFileNameWithoutExtension(scanFile).Replace("__", ",").Replace("-", ",").Split(',');
+                    DateTime scanStart;
+                    DateTime.TryParseExact(nameParts[nameParts.Length > 1 ? 1 : 0], "yyyyMMdd_HHmmss", null, System.Globalization.DateTimeStyles.None, out scanStart);
                     dataIMU imu = new dataIMU(navFile, ppFile, scanStart);
                     MainProcess process = new MainProcess(navFile, ppFile, scanFile, Path.ChangeExtension(scanFile, ".txt"), this);
                     row.Tag = process;
                     process.startProcess(imu);
+                    if ((row.Cells[COL_STATUS].Value as int?) < 100)
+                    {
+                        gridUpdateProgress(scanFile, 100, Color.FromArgb(50, 153, 171), processStopFlag ? "Stopped" : "Done");
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -251,6 +258,7 @@ namespace OpenTKLib
             {
                 using (LightViewer.PreviewWindow preview = new LightViewer.PreviewWindow(((MainProcess)row.Tag).previewFilename))
                 {
+                    dataGridView_Scan.Capture = false;
                     preview.Run(30.0);
                 }
             }
