@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using LinearAlgebra.Fakes;
+using OpenCLTemplate.LinearAlgebra;
+using OpenCLTemplate.LinearAlgebra.Fakes;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using OpenCLTemplate.CLGLInterop;
@@ -76,6 +78,20 @@ namespace Tests
                 Assert.Throws<NotImplementedException>(() => a.norm());
             }
             Assert.Equal(5.0, a.norm());
+        }
+
+        [Fact]
+        public void Shims_InstanceShimThroughUncurrify()
+        {
+            floatSymPosDefMatrix m = new floatSymPosDefMatrix(2);
+            floatSymPosDefMatrix other = new floatSymPosDefMatrix(2);
+            using (ShimsContext.Create())
+            {
+                new ShimfloatSymPosDefMatrix(m).ToString = () => "shim";
+                Assert.Equal("shim", m.ToString());
+                Assert.Equal("floatSymPosDefMatrix 2x2", other.ToString());
+            }
+            Assert.Equal("floatSymPosDefMatrix 2x2", m.ToString());
         }
     }
 }

@@ -133,7 +133,10 @@ namespace Microsoft.QualityTools.Testing.Fakes
             return shim == null ? null : new Uncurried(shim);
         }
 
-        sealed class Uncurried : DynamicObject
+        /// <summary>
+        /// Public, as the runtime binder only sees the conversions of a type it can access.
+        /// </summary>
+        public sealed class Uncurried : DynamicObject
         {
             readonly Delegate shim;
 

@@ -21,15 +21,19 @@ namespace Microsoft.QualityTools.Testing.Fakes
         {
         }
 
+        internal static bool IsOpen;
+
         public static IDisposable Create()
         {
             ShimRuntime.Reset();
+            IsOpen = true;
             return new ShimsContext();
         }
 
         public void Dispose()
         {
             ShimRuntime.Reset();
+            IsOpen = false;
         }
     }
 }
@@ -64,6 +68,13 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         public string Name { get; private set; }
         public BindingFlags BindingFlags { get; private set; }
+    }
+
+    public class ShimInvalidOperationException : InvalidOperationException
+    {
+        public ShimInvalidOperationException(string message) : base(message)
+        {
+        }
     }
 
     public abstract class ShimBase
@@ -214,6 +225,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         internal static void AttachBehavior(Type type, IShimBehavior behavior)
         {
+            if (!ShimsContext.IsOpen)
+            {
+                return;
+            }
             lock (shims)
             {
                 behaviors[type] = behavior;
@@ -241,7 +256,11 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         static void patch(MethodBase method)
         {
-            if (!patched.Add(method))
+            if (!ShimsContext.IsOpen)
+            {
+                throw new ShimInvalidOperationException("Shims can only be set inside a ShimsContext.");
+            }
+            if (patched.Contains(method))
             {
                 return;
             }
@@ -249,6 +268,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             bool isVoid = info == null || info.ReturnType == typeof(void);
             string prefix = (method.IsStatic ? "Static" : "Instance") + (isVoid ? "VoidPrefix" : "Prefix");
             harmony.Patch(method, prefix: new HarmonyMethod(typeof(ShimRuntime).GetMethod(prefix, BindingFlags.NonPublic | BindingFlags.Static)));
+            patched.Add(method);
         }
 
         static bool InstancePrefix(MethodBase __originalMethod, object __instance, object[] __args, ref object __result)

@@ -2,6 +2,7 @@
 // stubs in 002_OpenCLTemplate call (see stubs/README.md).
 using System;
 using System.Reflection;
+using System.Reflection.Emit;
 
 namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 {
@@ -128,7 +129,16 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
         {
             PropertyInfo property = declaringType.GetProperty(propertyName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, propertyType, Type.EmptyTypes, null);
             MethodInfo accessor = getter ? property.GetGetMethod(true) : property.GetSetMethod(true);
-            return (Delegate)Activator.CreateInstance(delegateType, target, accessor.MethodHandle.GetFunctionPointer());
+            Type[] parameters = getter ? new[] { declaringType } : new[] { declaringType, propertyType };
+            DynamicMethod call = new DynamicMethod(accessor.Name, accessor.ReturnType, parameters, declaringType, true);
+            ILGenerator il = call.GetILGenerator();
+            for (short i = 0; i < parameters.Length; i++)
+            {
+                il.Emit(OpCodes.Ldarg, i);
+            }
+            il.Emit(OpCodes.Call, accessor);
+            il.Emit(OpCodes.Ret);
+            return call.CreateDelegate(delegateType, target);
         }
     }
 }
