@@ -160,7 +160,7 @@ namespace OpenTKLib
                     // A name without the time gives no start time; MainProcess reports it itself.
                     string[] nameParts = Path.GetFileNameWithoutExtension(scanFile).Replace("__", ",").Replace("-", ",").Split(',');
                     DateTime scanStart;
-                    DateTime.TryParseExact(nameParts[nameParts.Length > 1 ? 1 : 0], "yyyyMMdd_HHmmss", null, System.Globalization.DateTimeStyles.None, out scanStart);
+                    DateTime.TryParseExact(nameParts.Length > 1 ? nameParts[1] : "", "yyyyMMdd_HHmmss", null, System.Globalization.DateTimeStyles.None, out scanStart);
                     dataIMU imu = new dataIMU(navFile, ppFile, scanStart);
                     MainProcess process = new MainProcess(navFile, ppFile, scanFile, Path.ChangeExtension(scanFile, ".txt"), this);
                     row.Tag = process;
