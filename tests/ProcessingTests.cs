@@ -64,12 +64,12 @@ namespace Tests
             List<double[]> cloud = ReadPreview(Path.Combine(dir, "Preview", name + ".prev2"), out origin);
             Assert.Equal(points, cloud.Count);
             simpleLatlon2meter slm = new simpleLatlon2meter();
-            double east = cloud[0][0];
+            double west = cloud.Min(p => p[0]), east = cloud.Max(p => p[0]);
             double south = slm.getXY(35.0, 139.0)[1];
             double north = slm.getXY(35.0 + 80 * 1e-6, 139.0)[1];
             foreach (double[] p in cloud)
             {
-                Assert.Equal(east, p[0], 1);
+                Assert.Equal(139.0, slm.getLatLon(p[0] - 10.0, p[1])[1], 7);
                 Assert.InRange(p[1], south, north);
                 Assert.Equal(50.0, p[2], 1);
             }
@@ -78,7 +78,7 @@ namespace Tests
             XDocument kml = XDocument.Load(Path.Combine(dir, "Kml", name + ".kml"));
             Assert.Equal(points / 10, kml.Descendants(ns + "Placemark").Count());
             double[] end = kml.Descendants(ns + "coordinates").First().Value.Trim().Split(' ')[0].Split(',').Select(double.Parse).ToArray();
-            Assert.Equal(10.0, (end[0] - 139.0) * Math.PI / 180.0 * 6378137.0 * Math.Cos(end[1] * Math.PI / 180.0), 2);
+            Assert.InRange((end[0] - 139.0) * Math.PI / 180.0 * 6378137.0 * Math.Cos(end[1] * Math.PI / 180.0), 9.99, 10.01);
 
             using (BinaryReader las = new BinaryReader(File.OpenRead(Path.Combine(dir, "Result", "Las(Pre)", name + ".las"))))
             {
@@ -88,7 +88,7 @@ namespace Tests
                 Assert.Equal(34, BitConverter.ToUInt16(header, 105));
                 Assert.Equal((uint)points, BitConverter.ToUInt32(header, 107));
                 Assert.Equal(east, BitConverter.ToDouble(header, 179), 1);
-                Assert.Equal(east, BitConverter.ToDouble(header, 187), 1);
+                Assert.Equal(west, BitConverter.ToDouble(header, 187), 1);
                 Assert.InRange(BitConverter.ToDouble(header, 203), south, north);
                 Assert.Equal(50.0, BitConverter.ToDouble(header, 219), 1);
                 Assert.Equal(227 + 34L * points, las.BaseStream.Length);

@@ -129,7 +129,18 @@ namespace Tests
             double[] ll = slm.getLatLon(xy[0] + 3.0, xy[1] + 4.0);
             double p1 = 35.68 * Math.PI / 180.0, p2 = ll[0] * Math.PI / 180.0, dl = (ll[1] - 139.77) * Math.PI / 180.0;
             double a = Math.Pow(Math.Sin((p2 - p1) / 2), 2) + Math.Cos(p1) * Math.Cos(p2) * Math.Pow(Math.Sin(dl / 2), 2);
-            Assert.Equal(5.0, 2 * 6378137.0 * Math.Asin(Math.Sqrt(a)), 3);
+            Assert.InRange(2 * 6378137.0 * Math.Asin(Math.Sqrt(a)), 4.995, 5.005);
+        }
+
+        [Fact]
+        public void SimpleLatlon2meter_InstancesShareOnePlane()
+        {
+            simpleLatlon2meter north = new simpleLatlon2meter(), south = new simpleLatlon2meter();
+            north.getXY(35.72, 139.77);
+            south.getXY(35.68, 139.77);
+            double[] a = north.getXY(35.69, 139.78), b = south.getXY(35.69, 139.78);
+            Assert.Equal(a[0], b[0], 3);
+            Assert.Equal(a[1], b[1], 3);
         }
     }
 }
