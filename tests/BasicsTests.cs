@@ -25,6 +25,15 @@ namespace Tests
 
             ls.AddLog(Encoding.ASCII.GetBytes("xxERRxxxxxxxxxxxx"));
             Assert.True(ls.hasError);
+
+            ls = new LogSplitter();
+            ls.AddLog(Encoding.ASCII.GetBytes("GSCNaaaaGSCNbbER"));
+            ls.AddLog(Encoding.ASCII.GetBytes("R"));
+            Assert.True(ls.hasError);
+            Assert.Equal("GSCNaaaa", Encoding.ASCII.GetString(ls.GetRec()));
+            Assert.Null(ls.GetRec());
+            ls.inputEnded = true;
+            Assert.Equal("GSCNbbERR", Encoding.ASCII.GetString(ls.GetRec()));
         }
 
         [Fact]
@@ -62,7 +71,7 @@ namespace Tests
             b.setInitLocation(0, 0, 0, DateTime.MinValue);
             Assert.Equal(0.75f, b.getDiff_X(100.75));
             Assert.Equal(200.5, b.getY(b.getDiff_Y(200.5)), 3);
-            Assert.Equal(12f, b.getDiff_DT(new DateTime(2024, 1, 1, 0, 0, 12, 700)));
+            Assert.Equal(12.7f, b.getDiff_DT(new DateTime(2024, 1, 1, 0, 0, 12, 700)), 3);
             Assert.Equal(new DateTime(2024, 1, 1, 0, 0, 12), b.getDT(12f));
         }
 
@@ -120,14 +129,27 @@ namespace Tests
             reader = new dataSCANNER(file);
             reader.utcOf1stData = start;
             Assert.Equal(new[] { new DateTime(1970, 1, 1), new DateTime(1970, 1, 1) }, reader.searchMarkTimes());
+            Assert.Equal(1, reader.readNextCycle().scanNumber);
+            int cycles = 1;
+            while (reader.readNextCycle() != null)
+            {
+                cycles++;
+            }
+            Assert.Equal(records.Count, cycles);
             reader.fileclose();
 
             reader = new dataSCANNER(file);
             reader.utcOf1stData = start;
-            reader.readNext();
+            Assert.Equal(new[] { 0, 1, 2, 3, 0 }, Enumerable.Range(0, 5).Select(i => reader.readNext().step));
             reader.forwardTo(start.AddMilliseconds(400));
             Assert.True(reader.currentData().utc >= start.AddMilliseconds(400));
             Assert.True(reader.currentData().utc < start.AddMilliseconds(451));
+            reader.fileclose();
+
+            reader = new dataSCANNER(file);
+            reader.utcOf1stData = start;
+            reader.forwardTo(start.AddMilliseconds(400));
+            Assert.Equal(start.AddMilliseconds(400), reader.currentData().utc);
             reader.fileclose();
         }
 

@@ -123,6 +123,7 @@ namespace Tests
         public void ArcballCamera_ZoomRotatePanAndBands()
         {
             ArcballCamera cam = new ArcballCamera();
+            cam.GetProjMatrix();
             Assert.Equal(-4000f, cam.Near);
             Assert.Equal(6000f, cam.Far);
             cam.changeNearFar(20.0, 5.0);
@@ -166,6 +167,9 @@ namespace Tests
             cam.UpdatePosition(400, 10, Camera.CameraMode.MODE_TRANSL, 800, 600);
             Assert.Equal(30f, cam.center.Length, 3);
             Assert.Equal(before, cam.Position - cam.center);
+            cam.cameraRotate(90.0);
+            Assert.Equal(100f, (cam.Position - cam.center).Length, 2);
+            Assert.Equal(1f, Vector3.Dot(cam.Forward.Normalized(), (cam.center - cam.Position).Normalized()), 4);
 
             cam.cametaToTop();
             Vector3 offset = cam.Position - cam.center;
@@ -174,6 +178,18 @@ namespace Tests
             cam.setCenterTo0();
             Assert.Equal(Vector3.Zero, cam.center);
             Assert.Equal(offset, cam.Position);
+
+            cam.center = new Vector3(5, 5, 0);
+            cam.Position = new Vector3(5, -95, 0);
+            cam.UpdatePosition(0, 1000);
+            Assert.Equal(100f, (cam.Position - cam.center).Length, 2);
+            Assert.True(cam.Position.Z > 99.9f);
+            Assert.Equal(1f, Vector3.Dot(cam.Forward, (cam.center - cam.Position).Normalized()), 4);
+
+            Camera fixedCam = new Camera(new Vector3(0, 0, 10), -Vector3.UnitZ, 2f, 1f, 6f);
+            fixedCam.Projection = Camera.ProjectionType.ORTHOGRAPHICS;
+            Assert.Equal(Matrix4.LookAt(new Vector3(0, 0, 10), Vector3.Zero, Vector3.UnitY), fixedCam.GetViewMatrix());
+            Assert.Equal(Matrix4.CreateOrthographic(12f, 6f, 0.1f, 100f), fixedCam.GetProjMatrix());
         }
 
         [Fact]
@@ -185,7 +201,7 @@ namespace Tests
             b.setInitLocation(1, 1, 1, new DateTime(2025, 1, 1));
             Assert.Equal(0.67f, b.getDiff_X(12345.67), 3);
             Assert.Equal(-1.0, b.baseY);
-            Assert.Equal(90f, b.getDiff_DT(new DateTime(2024, 1, 1, 0, 1, 30, 700)));
+            Assert.Equal(90.7f, b.getDiff_DT(new DateTime(2024, 1, 1, 0, 1, 30, 700)), 3);
             Assert.Equal(7.5, b.getZ(0.5f));
         }
     }

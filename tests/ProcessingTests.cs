@@ -118,24 +118,27 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Marks at -1, 1 and 2 s, then the given marks every 50 ms from 12 s; the scan's cycles
+        /// follow them from scan number 1.
+        /// </summary>
+        static string SyncRun(string dir, string name, IEnumerable<int> marks, double seconds, int cycles)
+        {
+            List<byte[]> logs = new[] { -1.0, 1.0, 2.0 }.Select(s => TestData.MarkTime(616, T0.AddSeconds(s))).ToList();
+            logs.AddRange(marks.Select(i => TestData.MarkTime(616, T0.AddSeconds(12).AddMilliseconds(50 * i))));
+            logs.AddRange(TestData.Trajectory(T0.AddSeconds(11), seconds, 35.0, 139.0, 0.0));
+            TestData.ScanFile(dir, name + ".bin", Enumerable.Range(0, cycles).Select(i =>
+                TestData.ScanRecord((uint)(1 + i), (uint)(5000 + i * 50), 0, 0, StatusOk, 10, TenMetres)));
+            return TestData.NavFile(dir, new string[0], logs);
+        }
+
         [Fact]
         public void StartProcess_SyncMarkPath()
         {
             string dir = TestData.NewDir();
-            List<byte[]> logs = new List<byte[]>();
-            foreach (double s in new[] { -1.0, 1.0, 2.0 })
-            {
-                logs.Add(TestData.MarkTime(616, T0.AddSeconds(s)));
-            }
-            for (int i = 0; i < 1100; i++)
-            {
-                logs.Add(TestData.MarkTime(616, T0.AddSeconds(12).AddMilliseconds(50 * i)));
-            }
-            logs.AddRange(TestData.Trajectory(T0.AddSeconds(11), 60.0, 35.0, 139.0, 0.0));
-            string nav = TestData.NavFile(dir, new string[0], logs);
             string name = "TDOT__20240129_100000";
-            string scan = TestData.ScanFile(dir, name + ".bin", Enumerable.Range(0, 1090).Select(i =>
-                TestData.ScanRecord((uint)(1 + i), (uint)(5000 + i * 50), 0, 0, StatusOk, 10, TenMetres)));
+            string nav = SyncRun(dir, name, Enumerable.Range(0, 1100), 60.0, 1090);
+            string scan = Path.Combine(dir, name + ".bin");
 
             using (IlsLiderProcessingMainForm form = Run(nav, scan))
             {
@@ -150,6 +153,42 @@ namespace Tests
                     Assert.True(File.Exists(Path.Combine(dir, "Tmp", name + "_" + n + ".txt")));
                 }
             }
+
+            // A short log of 300 marks that lacks the one due at the last scan.
+            dir = TestData.NewDir();
+            nav = SyncRun(dir, name, Enumerable.Range(0, 300).Where(i => i != 289), 20.0, 290);
+            List<string> errors = new List<string>();
+            using (IlsLiderProcessingMainForm form = new IlsLiderProcessingMainForm())
+            {
+                form.dataGridView_Scan.CellValueChanged += (s, e) =>
+                {
+                    if (e.ColumnIndex == 6 && ((DataGridViewProgressCell)form.dataGridView_Scan[6, e.RowIndex]).ProgressText.StartsWith("Error"))
+                    {
+                        errors.Add(((DataGridViewProgressCell)form.dataGridView_Scan[6, e.RowIndex]).ProgressText);
+                    }
+                };
+                Run(form, nav, Path.Combine(dir, name + ".bin"));
+                DataGridViewRow row = form.dataGridView_Scan.Rows[0];
+                Assert.True(errors.Count == 0, string.Join(" | ", errors));
+                Assert.Equal("290", row.Cells[2].Value);
+                Assert.Equal("Done", ((DataGridViewProgressCell)row.Cells[6]).ProgressText);
+            }
+        }
+
+        [Fact]
+        public void StartProcess_SyncMarkErrorClosesTheLas()
+        {
+            string dir = TestData.NewDir();
+            string nav = TestData.NavFile(dir, new string[0], TestData.Trajectory(T0.AddSeconds(11), 2.0, 35.0, 139.0, 0.0));
+            string name = "TDOT__20240129_100000";
+            string scan = TestData.ScanFile(dir, name + ".bin", new uint[] { 5, 4, 3 }.Select(n =>
+                TestData.ScanRecord(n, 5000 + n * 50, 0, 0, StatusOk, 10, TenMetres)));
+            using (IlsLiderProcessingMainForm form = Run(nav, scan))
+            {
+                Assert.Equal("Error: No Sync Signal in INS", ((DataGridViewProgressCell)form.dataGridView_Scan.Rows[0].Cells[6]).ProgressText);
+            }
+            byte[] las = File.ReadAllBytes(Path.Combine(dir, "Result", "Las(Pre)", name + ".las"));
+            Assert.Equal("LASF", System.Text.Encoding.ASCII.GetString(las, 0, 4));
         }
 
         [Fact]

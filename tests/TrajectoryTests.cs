@@ -68,6 +68,8 @@ namespace Tests
             Assert.Equal(51.0, mid.altElla, 9);
             Assert.Equal(1.5, mid.roll, 9);
             Assert.Equal(180.0, Math.Abs(mid.heading), 9);
+            imu.guessByTime(T0.AddMilliseconds(30));
+            Assert.Equal(1.5, imu.guessByTime(T0.AddMilliseconds(10)).roll, 9);
 
             Assert.Null(imu.guessByTime(T0.AddMilliseconds(90)));
             Assert.True(imu.guessByTime(T0.AddSeconds(1)).isEOF);
@@ -86,6 +88,7 @@ namespace Tests
             double[] xy = slm.getXY(lat, 139.0);
             Assert.Equal(xy[0], ret.x, 3);
             Assert.Equal(xy[1], ret.y, 3);
+            Assert.Equal(35.0 + 1.5 * 0.02e-6, imu.guessByTime_fast(T0.AddMilliseconds(30)).lat, 9);
         }
 
         [Fact]

@@ -28,8 +28,10 @@ namespace LightViewer
         {
             this.Sensitivity = 300f;
             // Starts with a near/far band of width 10000 centred at depth 1000, which gives near
-            // -4000 and far 6000.
+            // -4000 and far 6000. A negative near only suits the orthographic projection, so the
+            // camera starts in it.
             this.changeNearFar(10000.0, 0);
+            this.Projection = ProjectionType.ORTHOGRAPHICS;
         }
 
         /// <summary>
@@ -39,11 +41,11 @@ namespace LightViewer
         /// <param name="dy">y方向の移動量</param>
         public void UpdatePosition(int dx, int dy)
         {
-            // This overload orbits about the origin with Y as the polar axis, unlike the
-            // center-based overload below.
-            double theta = Math.Atan2(this.position.Z, this.position.X);
-            double phi = Math.Atan2(Math.Sqrt(this.position.X * this.position.X + this.position.Z * this.position.Z), this.position.Y);
-            double r = Math.Sqrt(this.position.X * this.position.X + this.position.Y * this.position.Y + this.position.Z * this.position.Z);
+            // This overload orbits about center with Z as the polar axis, the camera's up.
+            Vector3 offset = this.position - this.center;
+            double theta = Math.Atan2(offset.Y, offset.X);
+            double phi = Math.Atan2(Math.Sqrt(offset.X * offset.X + offset.Y * offset.Y), offset.Z);
+            double r = offset.Length;
 
             // Sensitivity divides pixel drag into radians; with 300, a 300-pixel drag turns by one
             // radian.
@@ -62,8 +64,9 @@ namespace LightViewer
             }
 
             this.position.X = (float)(r * Math.Sin(phi) * Math.Cos(theta));
-            this.position.Y = (float)(r * Math.Cos(phi));
-            this.position.Z = (float)(r * Math.Sin(phi) * Math.Sin(theta));
+            this.position.Y = (float)(r * Math.Sin(phi) * Math.Sin(theta));
+            this.position.Z = (float)(r * Math.Cos(phi));
+            this.position += this.center;
 
             this.forward = -(position - center).Normalized();
             this.up = new Vector3(0, 0, 1);
@@ -249,9 +252,7 @@ namespace LightViewer
 
         public void UpdatePositionByPhiTheta(double theta, double phi)
         {
-            // This radius is measured from the origin, not from center, and the new position is
-            // not offset by center.
-            double r = Math.Sqrt((this.position.X) * (this.position.X) + (this.position.Y) * (this.position.Y) + (this.position.Z) * (this.position.Z));
+            double r = (this.position - this.center).Length;
 
             if (phi < 0.0)
             {
@@ -276,7 +277,9 @@ namespace LightViewer
             this.position.X = (float)(r * Math.Cos(phi) * Math.Sin(theta));
             this.position.Y = (float)(r * Math.Cos(phi) * Math.Cos(theta));
             this.position.Z = (float)(r * Math.Sin(phi));
+            this.position += this.center;
 
+            this.forward = -(position - center);
             this.up = new Vector3(0, 0, 1);
 
             viewMatDirty = true;

@@ -258,13 +258,15 @@ namespace LightViewer
         /// <param name="fovy">縦方向の視野[rad]</param>
         public Camera(Vector3 position, Vector3 forward, float aspectRatio, float fovy, float height)
         {
-            // This constructor ignores its position, forward and height arguments, so forward,
-            // position and height keep their default zero values until set later.
+            this.position = position;
+            this.forward = forward;
             this.Up = Vector3.UnitY;
             this.aspectRatio = aspectRatio;
             this.near = 0.1f;
             this.far = 100f;
             this.fovy = fovy;
+            // Height goes through the property so width follows the aspect ratio set above.
+            this.Height = height;
 
             // カメラの投影モードを初期化（透視投影、平行投影）
             this.projection = ProjectionType.PERSPECTIVE;

@@ -277,7 +277,7 @@ namespace LightViewer
                             float z = reader.ReadSingle() + diffz;
 
                             // Counts per whole unit of height; zCenter tracks the most frequent
-                            // band, which only changes once a band has been counted twice.
+                            // band, starting at the band of the first point.
                             int key = (int)Math.Floor(z);
 
                             if (distributionOfZ.ContainsKey(key))
@@ -292,6 +292,11 @@ namespace LightViewer
                             else
                             {
                                 distributionOfZ[key] = 1;
+                                if (zCenterCount == 0)
+                                {
+                                    zCenterCount = 1;
+                                    zCenter = key;
+                                }
                             }
                             num = num + 1;
                             al.Add(new Vertex(new Vector3(x, y, z)));

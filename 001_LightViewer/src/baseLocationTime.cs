@@ -79,9 +79,7 @@ namespace LightViewer
             if (isInit)
             {
                 TimeSpan dt = DT - baseGpstime;
-                // Offsets are floored to whole seconds, so sub-second parts are lost; 90.7 s after
-                // the base becomes 90.
-                return (float)Math.Floor(dt.TotalSeconds);
+                return (float)dt.TotalSeconds;
             }
             else
             {

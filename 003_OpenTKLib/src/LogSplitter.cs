@@ -16,11 +16,16 @@ namespace OpenTKLib
             {
                 readed_buffer.AddLast(bt);
             }
-            // Only the new chunk is searched, and "ERR" sequences in the last ten bytes or split
-            // across two chunks are never seen.
-            for (int i = 0; i < readed_bytes.Length - 10; i++)
+            // The search starts two bytes before the new chunk, so an "ERR" split across two
+            // chunks is seen too.
+            LinkedListNode<byte> node = readed_buffer.Last;
+            for (int i = 0; i < readed_bytes.Length + 1 && node != null && node.Previous != null; i++)
             {
-                if (readed_bytes[i] == 'E' && readed_bytes[i + 1] == 'R' && readed_bytes[i + 2] == 'R')
+                node = node.Previous;
+            }
+            for (; node != null && node.Next != null && node.Next.Next != null; node = node.Next)
+            {
+                if (node.Value == 'E' && node.Next.Value == 'R' && node.Next.Next.Value == 'R')
                 {
                     // Once set, the flag is never cleared by this class.
                     hasError = true;
@@ -31,6 +36,12 @@ namespace OpenTKLib
 
         public bool hasError;
 
+        /// <summary>
+        /// Set once the input has ended: GetRec then also returns the last record, which no later
+        /// header closes.
+        /// </summary>
+        public bool inputEnded;
+
         public byte[] GetRec()
         {
             if (readed_buffer.Count < 8) return null;
@@ -40,8 +51,6 @@ namespace OpenTKLib
                 readed_buffer.Clear();
                 return null;
             }
-            // Bytes before the first header are returned as part of the first record, because cnt
-            // counts from the buffer start.
             LinkedListNode<byte> node = readed_buffer.First;
             int cnt = 0;
             bool is_first_match = true;
@@ -49,18 +58,25 @@ namespace OpenTKLib
             {
                 if (is_first_match)
                 {
-                    if (IsHead(node)) is_first_match = false;
+                    if (IsHead(node))
+                    {
+                        is_first_match = false;
+                        // Bytes before the first header are dropped, so the record starts at it.
+                        Split(readed_buffer, cnt);
+                        cnt = 0;
+                    }
                 }
                 else
                 {
                     // A record is emitted only when a second "GSCN" header appears; the final
-                    // record stays buffered until more data arrives.
+                    // record stays buffered until more data arrives or the input has ended.
                     if (IsHead(node)) return Split(readed_buffer, cnt);
                 }
 
                 node = node.Next;
                 cnt++;
             }
+            if (inputEnded && !is_first_match) return Split(readed_buffer, cnt);
             return null;
         }
         protected bool IsHead(LinkedListNode<byte> nd)

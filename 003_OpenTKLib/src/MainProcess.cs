@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -571,8 +572,9 @@ namespace OpenTKLib
                             validpoints++;
                         }
 
-                        // A second echo with the same echo number as the first is given range 0.
-                        if (sdata.echo == ref_echo)//Last Echoと同じEchoだったら、長さ0
+                        // A second echo with the same echo number as the first is given range 0. Its
+                        // echo byte follows the range and is read further down.
+                        if (data[pos] == ref_echo)//Last Echoと同じEchoだったら、長さ0
                         {
                             uint32_Length = 0;
                         }
@@ -2158,8 +2160,8 @@ namespace OpenTKLib
         /// <summary>
         /// Runs one scan file: reads calibration, chooses absolute-UTC or sync-mark timing,
         /// georeferences each point, and writes the preview, KML and optional LAS. On an early
-        /// error it returns −1 and otherwise returns the initial result value. Output streams
-        /// opened here are closed only on the normal path.
+        /// error it returns −1 and otherwise returns the initial result value. An early error
+        /// closes the scan file and the LAS writer; the other outputs are not opened by then.
         /// </summary>
         public int startProcess(dataIMU imuObj)
         {
@@ -2433,14 +2435,17 @@ namespace OpenTKLib
                     {
                         break;
                     }
-                    Array.Clear(allData, 0, allData.Length);
-                    if (fs.Read(allData, 0, allData.Length) <= 0)
+                    // Only the bytes read are passed. At the end of the file one more pass lets
+                    // the splitter hand out its last record.
+                    int readCount = fs.Read(allData, 0, allData.Length);
+                    if (readCount <= 0 && ls.inputEnded)
                     {
                         break;
                     }
+                    ls.inputEnded = readCount <= 0;
 
                     System.Windows.Forms.Application.DoEvents();
-                    ls.AddLog(allData);
+                    ls.AddLog(allData.Take(readCount).ToArray());
                     byte[] msgData = ls.GetRec();
                     while ((msgData != null) && (scanCopyCompleted != true))
                     {
@@ -2778,12 +2783,13 @@ namespace OpenTKLib
 
                 while (true)
                 {
-                    Array.Clear(allData, 0, allData.Length);
-                    if (fs.Read(allData, 0, allData.Length) <= 0)
+                    int readCount = fs.Read(allData, 0, allData.Length);
+                    if (readCount <= 0 && ls.inputEnded)
                     {
                         break;
                     }
-                    ls.AddLog(allData);
+                    ls.inputEnded = readCount <= 0;
+                    ls.AddLog(allData.Take(readCount).ToArray());
 
                     byte[] msgData = ls.GetRec();
                     while (msgData != null)
@@ -2807,8 +2813,8 @@ namespace OpenTKLib
                 if (scanTimeStamps.Count > 1)
                 {
                     // Leading entries are dropped while the scan number falls, so the list starts
-                    // at a rising sequence. With one entry left, the loop would read past the end.
-                    while (scanTimeStamps[0].scanNumber > scanTimeStamps[1].scanNumber)
+                    // at a rising sequence; one entry left ends the loop.
+                    while (scanTimeStamps.Count > 1 && scanTimeStamps[0].scanNumber > scanTimeStamps[1].scanNumber)
                     {
                         scanTimeStamps.RemoveAt(0);
                     }
@@ -2819,6 +2825,12 @@ namespace OpenTKLib
                     System.Windows.Forms.Application.UseWaitCursor = false;
                     System.Windows.Forms.Application.DoEvents();
                     parent.gridUpdateProgress(scanfile, 100, Color.Red, "Error: Scan File Empty");
+                    fs.Close();
+                    if (laEx != null)
+                    {
+                        laEx.close();
+                        laEx = null;
+                    }
                     return (-1);
                 }
 
@@ -2835,6 +2847,12 @@ namespace OpenTKLib
                     System.Windows.Forms.Application.UseWaitCursor = false;
                     System.Windows.Forms.Application.DoEvents();
                     parent.gridUpdateProgress(scanfile, 100, Color.Red, "Error: No Sync Signal in INS");
+                    fs.Close();
+                    if (laEx != null)
+                    {
+                        laEx.close();
+                        laEx = null;
+                    }
                     return (-1);
                 }
                 // If the scan started before the first sync mark, timing is anchored at mark 0.
@@ -2864,10 +2882,10 @@ namespace OpenTKLib
 
                 if (ansFound)
                 {
-                    // The search looks backward from up to 1000 marks ahead for the latest gap of
-                    // 5 to 30 seconds. The mark just after that gap is taken as the start of
-                    // scanning. The index mark2NumCur + 1000 must exist in mark2s.
-                    for (int searchWindowSize = 1000; searchWindowSize > 0; searchWindowSize--)
+                    // The search looks backward from up to 1000 marks ahead, or the last mark if
+                    // fewer follow, for the latest gap of 5 to 30 seconds. The mark just after that
+                    // gap is taken as the start of scanning.
+                    for (int searchWindowSize = Math.Min(1000, imuObj.mark2s.Count - 1 - mark2NumCur); searchWindowSize > 0; searchWindowSize--)
                     {
                         TimeSpan ts_s1s;
 
@@ -2893,6 +2911,12 @@ namespace OpenTKLib
                     System.Windows.Forms.Application.DoEvents();
 
                     parent.gridUpdateProgress(scanfile, 100, Color.Red, "Error: Signal Sync Failed");
+                    fs.Close();
+                    if (laEx != null)
+                    {
+                        laEx.close();
+                        laEx = null;
+                    }
                     return (-1);
 
                 }
@@ -3132,8 +3156,8 @@ namespace OpenTKLib
                     parent.gridUpdateProgress(scanfile, 100, Color.Red, "Error: Scan time is not covered");
                 }
                 // The scanner's own elapsed time, added to the file-name time, must end before the
-                // last counted mark.
-                if (!((scanTimeFromFileName.AddMilliseconds(scanTimeStamps[scanTimeStamps.Count - 1].timestamp - scanTimeStamps[0].timestamp) < markN[scancountByMark - 1])))
+                // last mark placed in markN.
+                if (!((scanTimeFromFileName.AddMilliseconds(scanTimeStamps[scanTimeStamps.Count - 1].timestamp - scanTimeStamps[0].timestamp) < markN[markNIdx])))
                 {
                     parent.gridUpdateProgress(scanfile, 100, Color.Red, "Error: Scan time is not covered");
                 }
@@ -3217,14 +3241,17 @@ namespace OpenTKLib
                     {
                         break;
                     }
-                    Array.Clear(allData, 0, allData.Length);
-                    if (fs.Read(allData, 0, allData.Length) <= 0)
+                    // Only the bytes read are passed. At the end of the file one more pass lets
+                    // the splitter hand out its last record.
+                    int readCount = fs.Read(allData, 0, allData.Length);
+                    if (readCount <= 0 && ls.inputEnded)
                     {
                         break;
                     }
+                    ls.inputEnded = readCount <= 0;
 
                     System.Windows.Forms.Application.DoEvents();
-                    ls.AddLog(allData);
+                    ls.AddLog(allData.Take(readCount).ToArray());
                     byte[] msgData = ls.GetRec();
                     while ((msgData != null) && (scanCopyCompleted != true))
                     {

@@ -29,8 +29,7 @@ namespace OpenTKLib
                 baseX = Math.Floor(X);
                 baseY = Math.Floor(Y);
                 baseZ = Math.Floor(Z);
-                // Drops sub-second ticks so the base time is a whole second; getDiff_DT then
-                // floors offsets to whole seconds too.
+                // Drops sub-second ticks so the base time is a whole second.
                 baseGpstime = new DateTime(Dt.Year, Dt.Month, Dt.Day, Dt.Hour, Dt.Minute, Dt.Second);
                 isInit = true;
             }
@@ -67,9 +66,7 @@ namespace OpenTKLib
         {
             if (isInit)
             {
-                // Whole seconds only: a time 12.7 s after the base gives 12, so the round trip
-                // through getDT loses the fraction.
-                return (float)(Math.Floor((DT - baseGpstime).TotalSeconds));
+                return (float)((DT - baseGpstime).TotalSeconds);
             }
             return 0f;
         }

@@ -239,8 +239,8 @@ namespace OpenTKLib
         public imu1data readBackPrev()
         {
             // buffer_pointer is zero at the newest record and negative when stepped back; it
-            // indexes from the end of data_buffer.
-            if (buffer_pointer > 2)
+            // indexes from the end of data_buffer. A step back needs a record before the new prev.
+            if (data_buffer.Count() + buffer_pointer > 2)
             {
                 buffer_pointer--;
                 // Index Count + pointer - 1 is the current record, Count + pointer - 2 the one
@@ -311,9 +311,9 @@ namespace OpenTKLib
                         ret.pitch = double.Parse(vals[6]);
                         ret.heading = double.Parse(vals[7]);
 
-                        // Standard deviations and quality are read only when at least 23 fields
-                        // exist; index 23 needs 24 fields.
-                        if (vals.Count() >= 23)
+                        // Standard deviations and quality are read only when at least 24 fields
+                        // exist, as index 23 needs.
+                        if (vals.Count() >= 24)
                         {
                             ret.sd = double.Parse(vals[14].Trim());
                             ret.sd_x = double.Parse(vals[15].Trim());
@@ -497,12 +497,12 @@ namespace OpenTKLib
         {
             double unixt = (currentUTC - imubin.firstDt).TotalSeconds;
             // Estimated record index from elapsed time and the fixed interval; the search below
-            // scans 5 back to 199 ahead of it.
+            // scans 5 back to 199 ahead of it, within the records there are.
             int prevpos = (int)(Math.Floor(unixt - imubin.firstUnixT) / (imubin.interval));
 
             int ppos = 0;
 
-            for (int i = prevpos - 5; i < prevpos + 200; i++)
+            for (int i = Math.Max(prevpos - 5, 0); i < prevpos + 200 && i + 1 < imubin.UnixT.Count; i++)
             {
                 if ((imubin.UnixT[i] <= unixt) && (unixt < imubin.UnixT[i + 1]))
                 {

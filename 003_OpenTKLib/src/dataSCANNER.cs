@@ -312,9 +312,9 @@ namespace OpenTKLib
 
             } while (cd != null);
 
-            // Rewinds so later reads start at the beginning of the file. The splitter still holds
-            // its buffered bytes.
+            // Rewinds so later reads start at the beginning of the file, with a new splitter.
             fs.Seek(0, SeekOrigin.Begin);
+            log_split = new LogSplitter();
 
             return zeroTime;
         }
@@ -350,16 +350,19 @@ namespace OpenTKLib
                 {  //初期状態
                     if (cd.exTriggerd == 1)
                     {  //exTriggerが1が100回以上続くと確定としてよい
-                        // counter0 is never reset, so cycles at 1 count even when they are not in
-                        // a row.
                         counter0++;
 
                         if (counter0 > 100)
                         {
                             trState = 1;
+                            counter0 = 0;
                             counter2 = 0;
                             markTimeInter = zeroTime;
                         }
+                    }
+                    else
+                    {
+                        counter0 = 0;
                     }
                 }
                 else if (trState == 1)
@@ -408,6 +411,7 @@ namespace OpenTKLib
             } while (cd != null);
             
             fs.Seek(0, SeekOrigin.Begin);
+            log_split = new LogSplitter();
 
             DateTime[] res = new DateTime[2];
             if (markTimePrev==zeroTime && markTimeHere==zeroTime)
@@ -432,6 +436,10 @@ namespace OpenTKLib
         /// </summary>
         public scan1data forwardTo(DateTime utc)
         {
+            if (currentCycle == null && readNext() == null)
+            {
+                return null;
+            }
             //このcurrentCycleのデータが有効なデータじゃない場所に来てしまったら。有効な場所まで前進。
             if (currentCycle.valid)
             {
@@ -447,6 +455,7 @@ namespace OpenTKLib
                     {
                         return null;
                     }
+                    currentPointerIdx = -1;
                     dT = (utc - currentCycle.data[0].utc).TotalMilliseconds;
                 }
 
@@ -484,6 +493,7 @@ namespace OpenTKLib
                 {
                     return null;
                 }
+                currentPointerIdx = -1;
             }
 
             if (currentCycle.data == null)
@@ -491,8 +501,8 @@ namespace OpenTKLib
                 return null;
             }
 
-            // readNextCycle resets currentPointerIdx to 0, and the increment below makes it 1. So
-            // index 0 of every cycle after the first is never returned.
+            // A newly loaded cycle starts the cursor at -1, so the increment below returns its
+            // index 0.
             if (currentPointerIdx == currentCycle.data.Length - 1)
             {
                 currentCycle = readNextCycle();
@@ -504,7 +514,7 @@ namespace OpenTKLib
                 {
                     return null;
                 }
-
+                currentPointerIdx = -1;
             }
             currentPointerIdx++;
             return currentCycle.data[currentPointerIdx];
@@ -524,14 +534,15 @@ namespace OpenTKLib
             {
                 if (dt == null)
                 {
-                    // The whole buffer is passed even when Read filled only part of it, so it is
-                    // cleared first and a short last chunk does not bring back the chunk before.
-                    Array.Clear(resBytes, 0, resBytes.Length);
-                    if (fs.Read(resBytes, 0, resBytes.Length) <= 0)
+                    // Only the bytes read are passed. At the end of the file one more pass lets the
+                    // splitter hand out its last record.
+                    int readCount = fs.Read(resBytes, 0, resBytes.Length);
+                    if (readCount <= 0 && log_split.inputEnded)
                     {
                         break;
                     }
-                    log_split.AddLog(resBytes);
+                    log_split.inputEnded = readCount <= 0;
+                    log_split.AddLog(subarray(resBytes, 0, readCount));
                     dt = log_split.GetRec();
                 }
 
@@ -742,6 +753,7 @@ namespace OpenTKLib
                         toolowpoints++;
                     }
                     len_i = 0;
+                    tempData.lengthInMm = 0;
                 }
                 else
                 {

@@ -28,7 +28,7 @@ namespace OpenTKLib
         public kmlexport(string fname)
         {
             scanname = Path.GetFileNameWithoutExtension(fname);
-            if (!Directory.Exists(Path.GetDirectoryName(fname)))
+            if (Path.GetDirectoryName(fname) != "" && !Directory.Exists(Path.GetDirectoryName(fname)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(fname));
             }
@@ -68,9 +68,7 @@ namespace OpenTKLib
             kmlsw.WriteLine(@"		</LineStyle>");
             kmlsw.WriteLine(@"	</Style>");
             kmlsw.WriteLine(@"	<Folder>");
-            // The scan name goes into the XML unescaped, so a file name with a markup character
-            // yields invalid KML.
-            kmlsw.WriteLine(@"		<name>" + scanname + "</name>");
+            kmlsw.WriteLine(@"		<name>" + System.Security.SecurityElement.Escape(scanname) + "</name>");
             kmlsw.WriteLine(@"		<visibility>1</visibility>");
             kmlsw.WriteLine(@"		<open>1</open>");
             kmlsw.WriteLine(@"		<Folder>");
@@ -78,11 +76,7 @@ namespace OpenTKLib
             kmlsw.WriteLine(@"			<visibility>1</visibility>");
             kmlsw.WriteLine(@"			<open>1</open>");
         }
-        /// <summary>
-        /// The writer is static, so all instances share it; opening a second export replaces the
-        /// stream of the first.
-        /// </summary>
-        public static StreamWriter kmlsw;
+        public StreamWriter kmlsw;
         /// <summary>
         /// Closes the two Folders, the Document and the kml root opened by the constructor; without
         /// this call the file is left truncated and not well-formed.
@@ -115,10 +109,9 @@ namespace OpenTKLib
             kmlsw.WriteLine(@"			<LineString>");
             kmlsw.WriteLine(@"				<coordinates>");
             // KML coordinates are longitude first, then latitude, then altitude; the 15 m lift is
-            // written but clampToGround drops the line to the terrain anyway. Numbers use the
-            // current culture's formatting, so a comma decimal separator would break the
-            // coordinate list.
-            kmlsw.WriteLine(@"					" + begin.lon + "," + begin.lat + "," + (begin.alt + 15.0).ToString() + " " + end.lon + "," + end.lat + "," + (end.alt + 15.0).ToString() + " ");
+            // written but clampToGround drops the line to the terrain anyway. Numbers are written
+            // with a point as decimal separator whatever the culture.
+            kmlsw.WriteLine(@"					" + FormattableString.Invariant($"{begin.lon},{begin.lat},{begin.alt + 15.0} {end.lon},{end.lat},{end.alt + 15.0} "));
             kmlsw.WriteLine(@"				</coordinates>");
             kmlsw.WriteLine(@"				<altitudeMode>clampToGround</altitudeMode>");
             kmlsw.WriteLine(@"			</LineString>");
