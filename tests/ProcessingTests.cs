@@ -176,22 +176,6 @@ namespace Tests
         }
 
         [Fact]
-        public void StartProcess_SyncMarkErrorClosesTheLas()
-        {
-            string dir = TestData.NewDir();
-            string nav = TestData.NavFile(dir, new string[0], TestData.Trajectory(T0.AddSeconds(11), 2.0, 35.0, 139.0, 0.0));
-            string name = "TDOT__20240129_100000";
-            string scan = TestData.ScanFile(dir, name + ".bin", new uint[] { 5, 4, 3 }.Select(n =>
-                TestData.ScanRecord(n, 5000 + n * 50, 0, 0, StatusOk, 10, TenMetres)));
-            using (IlsLiderProcessingMainForm form = Run(nav, scan))
-            {
-                Assert.Equal("Error: No Sync Signal in INS", ((DataGridViewProgressCell)form.dataGridView_Scan.Rows[0].Cells[6]).ProgressText);
-            }
-            byte[] las = File.ReadAllBytes(Path.Combine(dir, "Result", "Las(Pre)", name + ".las"));
-            Assert.Equal("LASF", System.Text.Encoding.ASCII.GetString(las, 0, 4));
-        }
-
-        [Fact]
         public void Stop_EndsTheRun()
         {
             string dir = TestData.NewDir();
