@@ -42,6 +42,23 @@ namespace OpenTKLib
         /// </summary>
         public bool inputEnded;
 
+        /// <summary>
+        /// Adds the first count bytes of a read. A read of nothing marks the end of input, so one
+        /// more pass hands out the last record; false means the end had already been reached.
+        /// </summary>
+        public bool AddRead(byte[] buffer, int count)
+        {
+            if (count <= 0 && inputEnded)
+            {
+                return false;
+            }
+            inputEnded = count <= 0;
+            byte[] readed_bytes = new byte[inputEnded ? 0 : count];
+            System.Array.Copy(buffer, readed_bytes, readed_bytes.Length);
+            AddLog(readed_bytes);
+            return true;
+        }
+
         public byte[] GetRec()
         {
             if (readed_buffer.Count < 8) return null;

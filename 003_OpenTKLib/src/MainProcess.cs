@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -2435,17 +2434,12 @@ namespace OpenTKLib
                     {
                         break;
                     }
-                    // Only the bytes read are passed. At the end of the file one more pass lets
-                    // the splitter hand out its last record.
-                    int readCount = fs.Read(allData, 0, allData.Length);
-                    if (readCount <= 0 && ls.inputEnded)
+                    if (!ls.AddRead(allData, fs.Read(allData, 0, allData.Length)))
                     {
                         break;
                     }
-                    ls.inputEnded = readCount <= 0;
 
                     System.Windows.Forms.Application.DoEvents();
-                    ls.AddLog(allData.Take(readCount).ToArray());
                     byte[] msgData = ls.GetRec();
                     while ((msgData != null) && (scanCopyCompleted != true))
                     {
@@ -2783,13 +2777,10 @@ namespace OpenTKLib
 
                 while (true)
                 {
-                    int readCount = fs.Read(allData, 0, allData.Length);
-                    if (readCount <= 0 && ls.inputEnded)
+                    if (!ls.AddRead(allData, fs.Read(allData, 0, allData.Length)))
                     {
                         break;
                     }
-                    ls.inputEnded = readCount <= 0;
-                    ls.AddLog(allData.Take(readCount).ToArray());
 
                     byte[] msgData = ls.GetRec();
                     while (msgData != null)
@@ -3241,17 +3232,12 @@ namespace OpenTKLib
                     {
                         break;
                     }
-                    // Only the bytes read are passed. At the end of the file one more pass lets
-                    // the splitter hand out its last record.
-                    int readCount = fs.Read(allData, 0, allData.Length);
-                    if (readCount <= 0 && ls.inputEnded)
+                    if (!ls.AddRead(allData, fs.Read(allData, 0, allData.Length)))
                     {
                         break;
                     }
-                    ls.inputEnded = readCount <= 0;
 
                     System.Windows.Forms.Application.DoEvents();
-                    ls.AddLog(allData.Take(readCount).ToArray());
                     byte[] msgData = ls.GetRec();
                     while ((msgData != null) && (scanCopyCompleted != true))
                     {

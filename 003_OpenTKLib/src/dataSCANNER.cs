@@ -534,15 +534,10 @@ namespace OpenTKLib
             {
                 if (dt == null)
                 {
-                    // Only the bytes read are passed. At the end of the file one more pass lets the
-                    // splitter hand out its last record.
-                    int readCount = fs.Read(resBytes, 0, resBytes.Length);
-                    if (readCount <= 0 && log_split.inputEnded)
+                    if (!log_split.AddRead(resBytes, fs.Read(resBytes, 0, resBytes.Length)))
                     {
                         break;
                     }
-                    log_split.inputEnded = readCount <= 0;
-                    log_split.AddLog(subarray(resBytes, 0, readCount));
                     dt = log_split.GetRec();
                 }
 
