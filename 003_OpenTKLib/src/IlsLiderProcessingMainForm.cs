@@ -155,13 +155,14 @@ namespace OpenTKLib
                     break;
                 }
                 string scanFile = row.Cells[0].Value.ToString();
+                dataIMU imu = null;
                 try
                 {
                     // A name without the time gives no start time; MainProcess reports it itself.
                     string[] nameParts = Path.GetFileNameWithoutExtension(scanFile).Replace("__", ",").Replace("-", ",").Split(',');
                     DateTime scanStart;
                     DateTime.TryParseExact(nameParts.Length > 1 ? nameParts[1] : "", "yyyyMMdd_HHmmss", null, System.Globalization.DateTimeStyles.None, out scanStart);
-                    dataIMU imu = new dataIMU(navFile, ppFile, scanStart);
+                    imu = new dataIMU(navFile, ppFile, scanStart);
                     MainProcess process = new MainProcess(navFile, ppFile, scanFile, Path.ChangeExtension(scanFile, ".txt"), this);
                     row.Tag = process;
                     process.startProcess(imu);
@@ -173,6 +174,13 @@ namespace OpenTKLib
                 catch (Exception ex)
                 {
                     gridUpdateProgress(scanFile, 100, Color.Red, "Error: " + ex.Message);
+                }
+                finally
+                {
+                    if ((imu != null) && (imu.srpp != null))
+                    {
+                        imu.srpp.Close();
+                    }
                 }
             }
             Application.UseWaitCursor = false;

@@ -2596,7 +2596,7 @@ namespace OpenTKLib
                                 // solution that is not fixed. Points like this are skipped.
                                 if ((imudata.lat == -90d) && (imudata.lon == 0d))
                                 {
-                                    if (IlsLiderProcessingMainForm.debugmode == true) outfsdiv[0].WriteLine(messageCount.ToString() + "," + seqdata.step.ToString() + ",0,0,0,ERROR: IMU NOT FIXED");
+                                    if (IlsLiderProcessingMainForm.debugmode == true) outfsdiv[0]?.WriteLine(messageCount.ToString() + "," + seqdata.step.ToString() + ",0,0,0,ERROR: IMU NOT FIXED");
                                 }
                                 else if (((imudata.lat != 0d) || (imudata.lon != 0d)) && (seqdata.lengthInMm >= 1000))
                                 {
@@ -2605,7 +2605,7 @@ namespace OpenTKLib
                                     // still present.
                                     if (seqdata.lengthInMm * 10 == 0x7fffffff)
                                     {
-                                        if (IlsLiderProcessingMainForm.debugmode == true) outfsdiv[0].WriteLine(messageCount.ToString() + "," + seqdata.step.ToString() + ",0,0,0,ERROR: TOO NOISY");
+                                        if (IlsLiderProcessingMainForm.debugmode == true) outfsdiv[0]?.WriteLine(messageCount.ToString() + "," + seqdata.step.ToString() + ",0,0,0,ERROR: TOO NOISY");
 
                                         toonoizy++;
                                     }
@@ -2613,7 +2613,7 @@ namespace OpenTKLib
                                     {
                                         if (IlsLiderProcessingMainForm.debugmode == true)
                                         {
-                                            outfsdiv[0].WriteLine(messageCount.ToString() + "," + seqdata.step.ToString() + ",0,0,0,ERROR: TOO LOW");
+                                            outfsdiv[0]?.WriteLine(messageCount.ToString() + "," + seqdata.step.ToString() + ",0,0,0,ERROR: TOO LOW");
                                         }
                                         toolowpoints++;
                                     }
@@ -3460,13 +3460,13 @@ namespace OpenTKLib
 
                                 if ((imudata.lat == -90d) && (imudata.lon == 0d))
                                 {
-                                    if (IlsLiderProcessingMainForm.debugmode == true) outfsdiv[0].WriteLine(messageCount.ToString() + "," + seqdata.step.ToString() + ",0,0,0,ERROR: IMU NOT FIXED");
+                                    if (IlsLiderProcessingMainForm.debugmode == true) outfsdiv[0]?.WriteLine(messageCount.ToString() + "," + seqdata.step.ToString() + ",0,0,0,ERROR: IMU NOT FIXED");
                                 }
                                 else if (((imudata.lat != 0d) || (imudata.lon != 0d)) && (seqdata.lengthInMm >= 1000))
                                 {
                                     if (seqdata.lengthInMm * 10 == 0x7fffffff)
                                     {
-                                        if (IlsLiderProcessingMainForm.debugmode == true) outfsdiv[0].WriteLine(messageCount.ToString() + "," + seqdata.step.ToString() + ",0,0,0,ERROR: TOO NOISY");
+                                        if (IlsLiderProcessingMainForm.debugmode == true) outfsdiv[0]?.WriteLine(messageCount.ToString() + "," + seqdata.step.ToString() + ",0,0,0,ERROR: TOO NOISY");
 
                                         toonoizy++;
                                     }
@@ -3474,7 +3474,7 @@ namespace OpenTKLib
                                     {
                                         if (IlsLiderProcessingMainForm.debugmode == true)
                                         {
-                                            outfsdiv[0].WriteLine(messageCount.ToString() + "," + seqdata.step.ToString() + ",0,0,0,ERROR: TOO LOW");
+                                            outfsdiv[0]?.WriteLine(messageCount.ToString() + "," + seqdata.step.ToString() + ",0,0,0,ERROR: TOO LOW");
                                         }
                                         toolowpoints++;
                                     }
