@@ -171,7 +171,7 @@ namespace Tests
             Assert.Equal(100f, (cam.Position - cam.center).Length, 2);
             Assert.Equal(1f, Vector3.Dot(cam.Forward.Normalized(), (cam.center - cam.Position).Normalized()), 4);
 
-            cam.cametaToTop();
+            cam.cameraToTop();
             Vector3 offset = cam.Position - cam.center;
             Assert.Equal(100f, offset.Length, 2);
             Assert.True(offset.Z > 99.99f);

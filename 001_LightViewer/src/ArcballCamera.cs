@@ -81,7 +81,7 @@ namespace LightViewer
         /// <param name="dy">y方向の移動量</param>
         /// <param name="mode">回転モード・平行移動モード</param>
         /// 
-        public void UpdatePosition(int dx, int dy, CameraMode mode, int Wwidth, int Wheight)
+        public void UpdatePosition(int dx, int dy, CameraMode mode, int windowWidth, int windowHeight)
         {
             if (mode == CameraMode.MODE_ROT)
             {
@@ -133,13 +133,13 @@ namespace LightViewer
             }
             else if (mode == CameraMode.MODE_TRANSL)
             {
-                Vector3 previousCenderPosition = this.center;
+                Vector3 previousCenterPosition = this.center;
                 // A drag moves along one axis only, whichever of dx or dy is larger.
                 if (Math.Abs(dx) > Math.Abs(dy))
                 {
                     // The drag is scaled by the orthographic Height, so one full window width of
                     // drag pans by Height world units.
-                    float dragRatioX = (float)dx / Wwidth * Height;
+                    float dragRatioX = (float)dx / windowWidth * Height;
                     Vector3 offset = Vector3.Cross(this.forward, this.up);
                     offset = offset.Normalized();
 
@@ -148,7 +148,7 @@ namespace LightViewer
                 }
                 else
                 {
-                    float dragRatioY = (float)dy / Wheight * Height;
+                    float dragRatioY = (float)dy / windowHeight * Height;
                     // Forward × (forward × up) is the in-plane up/down direction perpendicular to
                     // forward.
                     Vector3 offset = Vector3.Cross(this.forward, Vector3.Cross(this.forward, this.up));
@@ -157,7 +157,7 @@ namespace LightViewer
                 }
                 // Position moves by the same offset as center, so the viewing direction does not
                 // change while panning.
-                position += center - previousCenderPosition;
+                position += center - previousCenterPosition;
                 viewMatDirty = true;
             }
         }
@@ -192,13 +192,13 @@ namespace LightViewer
                 // Height is floored at 0.1 so the orthographic volume never collapses or flips.
                 if (Height <= 0.1)
                 {
-                    Height = (float)0.1;
+                    Height = 0.1f;
                 }
             }
             viewMatDirty = true;
             projMatDirty = true;
         }
-        public void cametaToTop()
+        public void cameraToTop()
         {//camera upper view
             double theta = Math.Atan2(this.position.Y - this.center.Y, this.position.X - this.center.X);
             double phi = Math.Atan2(this.position.Z - this.center.Z, Math.Sqrt((this.position.X - this.center.X) * (this.position.X - this.center.X) + (this.position.Y - this.center.Y) * (this.position.Y - this.center.Y)));
@@ -324,7 +324,7 @@ namespace LightViewer
                 this.Height = (float)height;
                 if (this.Height <= 0.1)
                 {
-                    this.Height = (float)0.1;
+                    this.Height = 0.1f;
                 }
             }
             this.viewMatDirty = true;

@@ -105,7 +105,7 @@ namespace LightViewer
             this.shader.Use();
 
             //動作中のバッファを参照する
-            GL.BindBuffer(OpenTK.Graphics.OpenGL.BufferTarget.ArrayBuffer, this.vbo);
+            GL.BindBuffer(BufferTarget.ArrayBuffer, this.vbo);
 
             //VBOの参照位置を取得
             int posAttLocation = this.shader.GetAttributeLocation("vertex_position");
@@ -115,9 +115,9 @@ namespace LightViewer
             GL.EnableVertexAttribArray(posAttLocation);
 
             //modelMatの適用
-            int uniMoldLocation = this.shader.GetUniofrmLocation("modelMat");
-            int uniViewLocation = this.shader.GetUniofrmLocation("viewMat");
-            int uniProjLocation = this.shader.GetUniofrmLocation("projMat");
+            int uniModelLocation = this.shader.GetUniformLocation("modelMat");
+            int uniViewLocation = this.shader.GetUniformLocation("viewMat");
+            int uniProjLocation = this.shader.GetUniformLocation("projMat");
 
 
             Matrix4 view = camera.GetViewMatrix();
@@ -125,7 +125,7 @@ namespace LightViewer
 
             // The model matrix comes from CalcModelMat, which runs on each Position, Scale or
             // EulerAngles assignment.
-            GL.UniformMatrix4(uniMoldLocation, false, ref ModelMat);
+            GL.UniformMatrix4(uniModelLocation, false, ref ModelMat);
             GL.UniformMatrix4(uniViewLocation, false, ref view);
             GL.UniformMatrix4(uniProjLocation, false, ref proj);
             GL.DrawArrays(mode, 0, verticesCount);
@@ -165,7 +165,7 @@ namespace LightViewer
                 List<float> listOfX = new List<float>();
                 List<float> listOfY = new List<float>();
                 List<float> listOfZ = new List<float>();
-                Dictionary<long, long> Histgram = new Dictionary<long, long>();
+                Dictionary<long, long> histogram = new Dictionary<long, long>();
                 reader = new System.IO.BinaryReader(System.IO.File.Open(filename, System.IO.FileMode.Open));
                 try
                 {
@@ -205,14 +205,14 @@ namespace LightViewer
                     //Zの分布を調査
                     SortedDictionary<int, int> distributionOfZ = new SortedDictionary<int, int>();
                     int zCenter = 0;
-                    int zMax = 0;
+                    int zMin = 0;
                     int zCenterCount = 0;
-                    int zMaxAmount = 0;
+                    int zMax = 0;
 
                     //間引き量の設定
                     int[] rates = new int[] { 1, 5, 10, 20, 40, 100, 200, 500, 1000 };
                     int Rate = 1;
-                    bool red128AtOnce = false;
+                    bool readAllAtOnce = false;
 
                     for (int i = 0; i < rates.Length; i++)
                     {
@@ -222,17 +222,17 @@ namespace LightViewer
 
                             // The estimated memory need is 2.5 times the file size divided by the
                             // thinning rate.
-                            double byte2MB = ((((double)reader.BaseStream.Length * 2.5) / Rate));
+                            double neededBytes = reader.BaseStream.Length * 2.5 / Rate;
                             //1MB以下かどうか
-                            if (byte2MB < 1 * 1024 * 1024)
+                            if (neededBytes < 1 * 1024 * 1024)
                             {
                                 Rate = 1;
-                                red128AtOnce = true;
+                                readAllAtOnce = true;
                                 break;
                             }
                             //あえてメモリー不足環境を作って，利用できるか確認する。
                             //残メモリ量が十分でないとexceptionで引っかかる
-                            using (new System.Runtime.MemoryFailPoint((int)((byte2MB / 1024 / 1024))))
+                            using (new System.Runtime.MemoryFailPoint((int)(neededBytes / 1024 / 1024)))
                             {
                                 ;
                             }
@@ -249,7 +249,7 @@ namespace LightViewer
                         }
                     }
                     // Unless the file is small, at least every tenth point is skipped.
-                    if (Rate < 10 && red128AtOnce == false)
+                    if (Rate < 10 && readAllAtOnce == false)
                     {
                         Rate = 10;
                     }
@@ -335,13 +335,13 @@ namespace LightViewer
 
                             int key_hist = (int)Math.Floor(z);
 
-                            if (Histgram.ContainsKey(key_hist))
+                            if (histogram.ContainsKey(key_hist))
                             {
-                                Histgram[key_hist]++;
+                                histogram[key_hist]++;
                             }
                             else
                             {
-                                Histgram[key_hist] = 1;
+                                histogram[key_hist] = 1;
                             }
                             // Skips Rate-1 points of 12 bytes each, so with Rate 10 one point in
                             // ten is kept.
@@ -355,8 +355,8 @@ namespace LightViewer
                     // for zCenter.
                     double sumCounts = distributionOfZ[zCenter];
                     #region　Z値からプレビュー範囲を取得
-                    zMaxAmount = zCenter;
                     zMax = zCenter;
+                    zMin = zCenter;
 
                     {
                         int i = 0;
@@ -372,7 +372,7 @@ namespace LightViewer
                                 // practical range, so sparse outliers are excluded.
                                 if (distributionOfZ[zCenter + i] > num * 0.001)
                                 {
-                                    zMaxAmount = zCenter + i;
+                                    zMax = zCenter + i;
                                 }
                             }
                             if (distributionOfZ.ContainsKey(zCenter - i))
@@ -380,7 +380,7 @@ namespace LightViewer
                                 sumCounts = sumCounts + distributionOfZ[zCenter - i];
                                 if (distributionOfZ[zCenter - i] > num * 0.001)
                                 {
-                                    zMax = zCenter - i;
+                                    zMin = zCenter - i;
                                 }
                             }
                         } while (sumCounts <= num * 0.98);
@@ -398,10 +398,9 @@ namespace LightViewer
                         // axis.
                         v.maxRanges = new Vector3(meanVector3.X + 3 * (float)(MathNet.Numerics.Statistics.Statistics.StandardDeviation(listOfX.ToArray())), meanVector3.Y + 3 * (float)(MathNet.Numerics.Statistics.Statistics.StandardDeviation(listOfY.ToArray())), meanVector3.Z + 3 * (float)(MathNet.Numerics.Statistics.Statistics.StandardDeviation(listOfZ.ToArray())));
                         v.minRanges = new Vector3(meanVector3.X - 3 * (float)(MathNet.Numerics.Statistics.Statistics.StandardDeviation(listOfX.ToArray())), meanVector3.Y - 3 * (float)(MathNet.Numerics.Statistics.Statistics.StandardDeviation(listOfY.ToArray())), meanVector3.Z - 3 * (float)(MathNet.Numerics.Statistics.Statistics.StandardDeviation(listOfZ.ToArray())));
-                        // Only Z is meaningful in the practical ranges, and zMax is actually the
-                        // lower bound.
-                        v.practicalMaxRanges = new Vector3(0, 0, zMaxAmount);
-                        v.practicalMinRanges = new Vector3(0, 0, zMax);
+                        // Only Z is meaningful in the practical ranges.
+                        v.practicalMaxRanges = new Vector3(0, 0, zMax);
+                        v.practicalMinRanges = new Vector3(0, 0, zMin);
                         v.thinOutRate = Rate;
                     }
                 }

@@ -97,7 +97,7 @@ namespace LightViewer
             }
             if (e.Key == Key.T)
             {
-                camera.cametaToTop();
+                camera.cameraToTop();
             }
             else if (e.Key == Key.H)
             {

@@ -66,7 +66,7 @@ namespace LightViewer
             return GL.GetAttribLocation(program, name);
         }
 
-        public int GetUniofrmLocation(string name)
+        public int GetUniformLocation(string name)
         {
             return GL.GetUniformLocation(program, name);
         }

@@ -17,7 +17,7 @@ namespace LightViewer
         public baseLocationTime()
         {
             isInit = false;
-            INVALIDDATETIME = new DateTime(1970, 1, 1, 0, 0, 0); ;
+            INVALIDDATETIME = new DateTime(1970, 1, 1, 0, 0, 0);
             baseGpstime = INVALIDDATETIME;
             baseX = 0;
             baseY = 0;
@@ -49,7 +49,7 @@ namespace LightViewer
             {
                 // Before initialisation every offset is zero, and the reverse getters return zero
                 // or the invalid date.
-                return (float)0;
+                return 0;
             }
         }
         public float getDiff_Y(double Y)
@@ -60,7 +60,7 @@ namespace LightViewer
             }
             else
             {
-                return (float)0;
+                return 0;
             }
         }
         public float getDiff_Z(double Z)
@@ -71,7 +71,7 @@ namespace LightViewer
             }
             else
             {
-                return (float)0;
+                return 0;
             }
         }
         public float getDiff_DT(DateTime DT)
@@ -83,7 +83,7 @@ namespace LightViewer
             }
             else
             {
-                return (float)0;
+                return 0;
             }
         }
         public double getX(float diffX)
@@ -123,8 +123,7 @@ namespace LightViewer
         {
             if (isInit)
             {
-                DateTime ret = baseGpstime.AddSeconds((double)diffDt);
-                return ret;
+                return baseGpstime.AddSeconds(diffDt);
             }
             else
             {
