@@ -50,12 +50,12 @@ namespace LinearAlgebra.Fakes
 		{
 			// The observer, when present, is told of the call before any stub path runs, and is
 			// handed base.ToString so it can invoke the real method itself.
-			var ___observer = ((IStubObservable)this).InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ___observer_invokeBaseString = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>);
-			if ((object)___observer != null)
+			var observer = ((IStubObservable)this).InstanceObserver;
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> baseToString = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>);
+			if (observer != null)
 			{
-				___observer_invokeBaseString = base.ToString;
-				___observer.Enter(typeof(Matrix), ___observer_invokeBaseString);
+				baseToString = base.ToString;
+				observer.Enter(typeof(Matrix), baseToString);
 			}
             // A delegate in ToString01 wins over both CallBase and the instance behavior; leave it
             // null to fall through.

@@ -26,10 +26,10 @@ namespace OpenCLTemplate.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> upcastTypedStub = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Windows.Forms.Form), "Text", true, typeof(string));
                     upcastInstanceObserver.Enter(typeof(System.Windows.Forms.Form), upcastTypedStub);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> byFakeParamsOnly = this.TextGet;
-                if (byFakeParamsOnly  != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> impl = this.TextGet;
+                if (impl != null)
                 {
-                    return byFakeParamsOnly();
+                    return impl();
                 }
                 // With no delegate and call-base off, control falls through to InstanceBehavior,
                 // which decides whether to return a default value or throw.
@@ -52,10 +52,10 @@ namespace OpenCLTemplate.Fakes
                 }
                 // A non-null setter delegate fully replaces the assignment, and the base Text is
                 // then left unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> byFakeParamsOnly = this.TextSetString;
-                if (byFakeParamsOnly != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> impl = this.TextSetString;
+                if (impl != null)
                 {
-                    byFakeParamsOnly(value);
+                    impl(value);
                     return;
                 }
                 if (___callBase)
@@ -83,10 +83,10 @@ namespace OpenCLTemplate.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> upcastTypedStub = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
                 upcastInstanceObserver.Enter(typeof(System.Windows.Forms.Form), upcastTypedStub);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> byFakeParamsOnly = this.ToString01;
-            if (byFakeParamsOnly != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> impl = this.ToString01;
+            if (impl != null)
             {
-                return byFakeParamsOnly();
+                return impl();
             }
             if (___callBase)
             {
@@ -109,10 +109,10 @@ namespace OpenCLTemplate.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action upcastTypedStub = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.UpdateDefaultButton);
                 upcastInstanceObserver.Enter(typeof(System.Windows.Forms.Form), upcastTypedStub);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action byFakeParamsOnly = this.UpdateDefaultButton01;
-            if (byFakeParamsOnly != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action impl = this.UpdateDefaultButton01;
+            if (impl != null)
             {
-                byFakeParamsOnly();
+                impl();
                 return;
             }
             // Call-base runs the real Form logic for the default button. Without it, and with no
@@ -140,10 +140,10 @@ namespace OpenCLTemplate.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> upcastTypedStub = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.ValidateChildren);
                 upcastInstanceObserver.Enter(typeof(System.Windows.Forms.Form), upcastTypedStub);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> byFakeParamsOnly = this.ValidateChildren01;
-            if (byFakeParamsOnly != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> impl = this.ValidateChildren01;
+            if (impl != null)
             {
-                return byFakeParamsOnly();
+                return impl();
             }
             if (___callBase)
             {
@@ -166,10 +166,10 @@ namespace OpenCLTemplate.Fakes
             }
             // The constraints argument is passed through to the delegate unchanged, so the test
             // sees exactly the flags the caller gave.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ValidationConstraints, bool> byFakeParamsOnly = this.ValidateChildrenValidationConstraints;
-            if (byFakeParamsOnly != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ValidationConstraints, bool> impl = this.ValidateChildrenValidationConstraints;
+            if (impl != null)
             {
-                return byFakeParamsOnly(validationConstraints);
+                return impl(validationConstraints);
             }
             if (___callBase)
             {
@@ -194,10 +194,10 @@ namespace OpenCLTemplate.Fakes
                 // delegate are not reflected in what it recorded.
                 upcastInstanceObserver.Enter(typeof(System.Windows.Forms.Form), upcastTypedStub, m);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> byFakeParamsOnly = this.WndProcMessageRef;
-            if (byFakeParamsOnly != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> impl = this.WndProcMessageRef;
+            if (impl != null)
             {
-                byFakeParamsOnly(ref m);
+                impl(ref m);
                 return;
             }
             if (___callBase)

@@ -43,7 +43,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             {
                 // The type list is the return type followed by the parameters, so both Vector
                 // operands and the Vector result appear here in that order.
-                ShimRuntime.SetShimPublicStatic(((Delegate)(value)), typeof(Vector), "op_Addition", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector));
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector), "op_Addition", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector));
             }
         }
         
@@ -112,7 +112,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
                 // Uncurrify turns the one-argument delegate into one that also takes the receiver,
                 // which SetShimPublicInstance expects; base.Instance limits the shim to this one
                 // object.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<Vector, Vector, int>())), typeof(Vector), base.Instance, "CompareTo", typeof(int), typeof(OpenCLTemplate.CLGLInterop.Vector));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Vector, Vector, int>(), typeof(Vector), base.Instance, "CompareTo", typeof(int), typeof(OpenCLTemplate.CLGLInterop.Vector));
             }
         }
         
@@ -132,7 +132,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
                 {
                     // A null instance makes this CompareTo shim apply to all Vectors; an
                     // instance-level shim set through a ShimVector is tied only to that object.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Vector), null, "CompareTo", typeof(int), typeof(OpenCLTemplate.CLGLInterop.Vector));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Vector), null, "CompareTo", typeof(int), typeof(OpenCLTemplate.CLGLInterop.Vector));
                 }
             }
             
@@ -146,7 +146,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
                 {
                     // ToString01 carries a suffix so its name does not clash with the inherited
                     // object.ToString.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Vector), null, "ToString", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Vector), null, "ToString", typeof(string));
                 }
             }
             
@@ -158,7 +158,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
                 [ShimMethod("norm", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Vector), null, "norm", typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Vector), null, "norm", typeof(double));
                 }
             }
             
@@ -171,7 +171,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
                 set
                 {
                     // The return type is given as void because normalize returns nothing.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Vector), null, "normalize", typeof(void));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Vector), null, "normalize", typeof(void));
                 }
             }
         }
@@ -184,7 +184,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             [ShimMethod("CrossProduct", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((Delegate)(value)), typeof(Vector), "CrossProduct", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector));
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector), "CrossProduct", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector));
             }
         }
         
@@ -198,7 +198,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             {
                 // The two op_Division overloads differ only in operand order, so the types after
                 // the return type must match the delegate's parameter order exactly.
-                ShimRuntime.SetShimPublicStatic(((Delegate)(value)), typeof(Vector), "op_Division", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(double));
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector), "op_Division", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(double));
             }
         }
         
@@ -212,7 +212,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             {
                 // The order here is double then Vector; swapping it with the other overload would
                 // shim the wrong operator.
-                ShimRuntime.SetShimPublicStatic(((Delegate)(value)), typeof(Vector), "op_Division", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(double), typeof(OpenCLTemplate.CLGLInterop.Vector));
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector), "op_Division", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(double), typeof(OpenCLTemplate.CLGLInterop.Vector));
             }
         }
         
@@ -225,7 +225,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             set
             {
                 // Return type first: the dot product yields a double from two Vectors.
-                ShimRuntime.SetShimPublicStatic(((Delegate)(value)), typeof(Vector), "DotProduct", typeof(double), typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector));
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector), "DotProduct", typeof(double), typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector));
             }
         }
         
@@ -238,7 +238,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             set
             {
                 // The order here is Vector then double, matching the delegate's parameters.
-                ShimRuntime.SetShimPublicStatic(((Delegate)(value)), typeof(Vector), "op_Multiply", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(double));
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector), "op_Multiply", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(double));
             }
         }
         
@@ -252,7 +252,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             {
                 // The double is the first operand here, so this shims the scalar-on-the-left form
                 // only.
-                ShimRuntime.SetShimPublicStatic(((Delegate)(value)), typeof(Vector), "op_Multiply", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(double), typeof(OpenCLTemplate.CLGLInterop.Vector));
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector), "op_Multiply", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(double), typeof(OpenCLTemplate.CLGLInterop.Vector));
             }
         }
         
@@ -264,7 +264,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             [ShimMethod("op_Subtraction", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((Delegate)(value)), typeof(Vector), "op_Subtraction", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector));
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector), "op_Subtraction", typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector), typeof(OpenCLTemplate.CLGLInterop.Vector));
             }
         }
         
@@ -278,7 +278,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             {
                 // This ToString hides object.ToString, so it is a set-only property and not a
                 // method override.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<Vector, string>())), typeof(Vector), base.Instance, "ToString", typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Vector, string>(), typeof(Vector), base.Instance, "ToString", typeof(string));
             }
         }
         
@@ -290,7 +290,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             [ShimMethod("norm", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<Vector, double>())), typeof(Vector), base.Instance, "norm", typeof(double));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Vector, double>(), typeof(Vector), base.Instance, "norm", typeof(double));
             }
         }
         
@@ -302,7 +302,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             [ShimMethod("normalize", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<Vector>())), typeof(Vector), base.Instance, "normalize", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Vector>(), typeof(Vector), base.Instance, "normalize", typeof(void));
             }
         }
         
@@ -316,7 +316,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             {
                 // Constructor shims take the new instance as their first argument and apply to
                 // every construction of Vector.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Vector), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(Vector), null, ".ctor", typeof(void));
             }
         }
         
@@ -330,7 +330,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             {
                 // The three doubles follow void in the type list, matching the (double, double,
                 // double) constructor.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Vector), null, ".ctor", typeof(void), typeof(double), typeof(double), typeof(double));
+                ShimRuntime.SetShimPublicInstance(value, typeof(Vector), null, ".ctor", typeof(void), typeof(double), typeof(double), typeof(double));
             }
         }
         
@@ -342,7 +342,7 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Vector), null, ".ctor", typeof(void), typeof(OpenCLTemplate.CLGLInterop.Vector));
+                ShimRuntime.SetShimPublicInstance(value, typeof(Vector), null, ".ctor", typeof(void), typeof(OpenCLTemplate.CLGLInterop.Vector));
             }
         }
     }

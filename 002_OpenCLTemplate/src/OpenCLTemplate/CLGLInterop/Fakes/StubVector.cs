@@ -121,10 +121,10 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             }
             // Copying the field into a local means the delegate cannot change between the null
             // check and the call.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> sh = this.ToString01;
-            if ((sh != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> impl = this.ToString01;
+            if ((impl != null))
             {
-                return sh();
+                return impl();
             }
             // The order is fixed: a set delegate wins over CallBase, and CallBase wins over the
             // behavior.

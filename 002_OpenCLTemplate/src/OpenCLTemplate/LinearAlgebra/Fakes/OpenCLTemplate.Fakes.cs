@@ -29,11 +29,10 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], floatSymPosDefMatrix> AuxLSAtACLSingleMdArray2SingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AuxLSAtACL", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], floatSymPosDefMatrix> fCallback0 = value;
                 // SetShimNonPublicStatic must match the target's visibility. A public static
                 // method is routed through SetShimPublicStatic instead, as the AuxLeastSquaresAtA
                 // setters below show.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(fCallback0, typeof(floatSymPosDefMatrix), "AuxLSAtACL", typeof(floatSymPosDefMatrix), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(floatSymPosDefMatrix), "AuxLSAtACL", typeof(floatSymPosDefMatrix), new Type[] {
                             typeof(float[,]),
                             typeof(float[])});
             }
@@ -46,10 +45,9 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], floatSymPosDefMatrix> AuxLeastSquaresAtASingleMdArray2 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AuxLeastSquaresAtA", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], floatSymPosDefMatrix> fCallback1 = value;
                 // The Type[] here holds just float[,]. That is what tells this overload apart from
                 // the (float[,], float[]) one registered next.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(fCallback1, typeof(floatSymPosDefMatrix), "AuxLeastSquaresAtA", typeof(floatSymPosDefMatrix), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(floatSymPosDefMatrix), "AuxLeastSquaresAtA", typeof(floatSymPosDefMatrix), new Type[] {
                             typeof(float[,])});
             }
         }
@@ -61,8 +59,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], floatSymPosDefMatrix> AuxLeastSquaresAtASingleMdArray2SingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AuxLeastSquaresAtA", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], floatSymPosDefMatrix> fCallback2 = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(fCallback2, typeof(floatSymPosDefMatrix), "AuxLeastSquaresAtA", typeof(floatSymPosDefMatrix), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(floatSymPosDefMatrix), "AuxLeastSquaresAtA", typeof(floatSymPosDefMatrix), new Type[] {
                             typeof(float[,]),
                             typeof(float[])});
             }
@@ -75,8 +72,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], floatSymPosDefMatrix> AuxLeastSquaresAtAnoCLSingleMdArray2SingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AuxLeastSquaresAtAnoCL", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], floatSymPosDefMatrix> fCallback3 = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(fCallback3, typeof(floatSymPosDefMatrix), "AuxLeastSquaresAtAnoCL", typeof(floatSymPosDefMatrix), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(floatSymPosDefMatrix), "AuxLeastSquaresAtAnoCL", typeof(floatSymPosDefMatrix), new Type[] {
                             typeof(float[,]),
                             typeof(float[])});
             }
@@ -89,8 +85,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], float[]> AuxLeastSquaresAtbSingleMdArray2SingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AuxLeastSquaresAtb", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], float[]> fCallback4 = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(fCallback4, typeof(floatSymPosDefMatrix), "AuxLeastSquaresAtb", typeof(float[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(floatSymPosDefMatrix), "AuxLeastSquaresAtb", typeof(float[]), new Type[] {
                             typeof(float[,]),
                             typeof(float[])});
             }
@@ -103,8 +98,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], float[], float[]> AuxLeastSquaresAtbSingleMdArray2SingleArraySingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AuxLeastSquaresAtb", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], float[], float[]> fCallback5 = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(fCallback5, typeof(floatSymPosDefMatrix), "AuxLeastSquaresAtb", typeof(float[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(floatSymPosDefMatrix), "AuxLeastSquaresAtb", typeof(float[]), new Type[] {
                             typeof(float[,]),
                             typeof(float[]),
                             typeof(float[])});
@@ -184,10 +178,9 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<floatSymPosDefMatrix, int> ConstructorInt32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<floatSymPosDefMatrix, int> fCallback6 = value;
                 // The Type[] of a single int selects the int constructor. The float[] constructor
                 // below needs its own shim.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback6, typeof(floatSymPosDefMatrix), null, ".ctor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix), null, ".ctor", typeof(void), new Type[] {
                             typeof(int)});
             }
         }
@@ -199,8 +192,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<floatSymPosDefMatrix, float[]> ConstructorSingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<floatSymPosDefMatrix, float[]> fCallback7 = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback7, typeof(floatSymPosDefMatrix), null, ".ctor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix), null, ".ctor", typeof(void), new Type[] {
                             typeof(float[])});
             }
         }
@@ -223,8 +215,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[], float[], float> DotSingleArraySingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dot", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[], float[], float> fCallback8 = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(fCallback8, typeof(floatSymPosDefMatrix), "Dot", typeof(float), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(floatSymPosDefMatrix), "Dot", typeof(float), new Type[] {
                             typeof(float[]),
                             typeof(float[])});
             }
@@ -241,10 +232,9 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
                 // After Uncurrify the delegate takes the instance first, then the int, then the
                 // out list. That order matches the real method's parameters with the receiver in
                 // front.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<floatSymPosDefMatrix, int, System.Collections.Generic.List<float[]>, System.Collections.Generic.List<float>> fCallback9 = value.Uncurrify();
                 // The out parameter is described with MakeByRefType. Without it, the lookup would
                 // look for a by-value List<float[]> parameter and would not find Eigenvalues.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback9, typeof(floatSymPosDefMatrix), this.Instance, "Eigenvalues", typeof(System.Collections.Generic.List<float>), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix), this.Instance, "Eigenvalues", typeof(System.Collections.Generic.List<float>), new Type[] {
                             typeof(int),
                             typeof(System.Collections.Generic.List<float[]>).MakeByRefType()});
             }
@@ -257,8 +247,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, floatSymPosDefMatrix> IdentityInt32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Identity", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, floatSymPosDefMatrix> fCallback10 = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(fCallback10, typeof(floatSymPosDefMatrix), "Identity", typeof(floatSymPosDefMatrix), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(floatSymPosDefMatrix), "Identity", typeof(floatSymPosDefMatrix), new Type[] {
                             typeof(int)});
             }
         }
@@ -270,8 +259,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, float> ItemGetInt32Int32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, int, int, float> fCallback11 = value.Uncurrify();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback11, typeof(floatSymPosDefMatrix), this.Instance, "get_Item", typeof(float), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix), this.Instance, "get_Item", typeof(float), new Type[] {
                             typeof(int),
                             typeof(int)});
             }
@@ -284,8 +272,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, float> ItemSetInt32Int32Single {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<floatSymPosDefMatrix, int, int, float> fCallback12 = value.Uncurrify();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback12, typeof(floatSymPosDefMatrix), this.Instance, "set_Item", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix), this.Instance, "set_Item", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(float)});
@@ -299,8 +286,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], float[]> LeastSquaresSingleMdArray2SingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LeastSquares", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], float[]> fCallback13 = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(fCallback13, typeof(floatSymPosDefMatrix), "LeastSquares", typeof(float[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(floatSymPosDefMatrix), "LeastSquares", typeof(float[]), new Type[] {
                             typeof(float[,]),
                             typeof(float[])});
             }
@@ -313,8 +299,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], float[], float[]> LeastSquaresSingleMdArray2SingleArraySingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LeastSquares", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], float[], float[]> fCallback14 = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(fCallback14, typeof(floatSymPosDefMatrix), "LeastSquares", typeof(float[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(floatSymPosDefMatrix), "LeastSquares", typeof(float[]), new Type[] {
                             typeof(float[,]),
                             typeof(float[]),
                             typeof(float[])});
@@ -328,8 +313,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[], bool, float[]> LinearSolveSingleArrayBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LinearSolve", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], bool, float[]> fCallback15 = value.Uncurrify();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback15, typeof(floatSymPosDefMatrix), this.Instance, "LinearSolve", typeof(float[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix), this.Instance, "LinearSolve", typeof(float[]), new Type[] {
                             typeof(float[]),
                             typeof(bool)});
             }
@@ -353,8 +337,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[], float[]> MultiplyCLSingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MultiplyCL", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> fCallback16 = value.Uncurrify();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(fCallback16, typeof(floatSymPosDefMatrix), this.Instance, "MultiplyCL", typeof(float[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix), this.Instance, "MultiplyCL", typeof(float[]), new Type[] {
                             typeof(float[])});
             }
         }
@@ -362,8 +345,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[], float[]> MultiplyNoCLSingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MultiplyNoCL", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> fCallback17 = value.Uncurrify();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(fCallback17, typeof(floatSymPosDefMatrix), this.Instance, "MultiplyNoCL", typeof(float[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix), this.Instance, "MultiplyNoCL", typeof(float[]), new Type[] {
                             typeof(float[])});
             }
         }
@@ -375,8 +357,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[], floatSymPosDefMatrix, float[]> MultiplyOpSingleArrayfloatSymPosDefMatrix {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("op_Multiply", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[], floatSymPosDefMatrix, float[]> fCallback18 = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(fCallback18, typeof(floatSymPosDefMatrix), "op_Multiply", typeof(float[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(floatSymPosDefMatrix), "op_Multiply", typeof(float[]), new Type[] {
                             typeof(float[]),
                             typeof(floatSymPosDefMatrix)});
             }
@@ -389,8 +370,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> MultiplyOpfloatSymPosDefMatrixSingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("op_Multiply", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> fCallback19 = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(fCallback19, typeof(floatSymPosDefMatrix), "op_Multiply", typeof(float[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(floatSymPosDefMatrix), "op_Multiply", typeof(float[]), new Type[] {
                             typeof(floatSymPosDefMatrix),
                             typeof(float[])});
             }
@@ -414,10 +394,9 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.Delegates.OpenCLTemplateDelegates.Ref4Func7<OpenCLTemplate.LinearAlgebra.floatSymPosDefMatrix.ComputeResidueGrad, float[], int, int, double, float, float[]> NonLinearLSfloatSymPosDefMatrixComputeResidueGradSingleArrayInt32Int32DoubleRefSingle {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("NonLinearLS", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Delegates.OpenCLTemplateDelegates.Ref4Func7<OpenCLTemplate.LinearAlgebra.floatSymPosDefMatrix.ComputeResidueGrad, float[], int, int, double, float, float[]> fCallback20 = value;
                 // The ref double is registered with MakeByRefType. It sits fifth in the Type[],
                 // after the two ints and before the trailing float.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(fCallback20, typeof(floatSymPosDefMatrix), "NonLinearLS", typeof(float[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(floatSymPosDefMatrix), "NonLinearLS", typeof(float[]), new Type[] {
                             typeof(OpenCLTemplate.LinearAlgebra.floatSymPosDefMatrix.ComputeResidueGrad),
                             typeof(float[]),
                             typeof(int),
@@ -434,8 +413,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], int, int, double> NormAtbSingleMdArray2SingleArrayInt32Int32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("NormAtb", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[,], float[], int, int, double> fCallback21 = value;
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(fCallback21, typeof(floatSymPosDefMatrix), "NormAtb", typeof(double), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(floatSymPosDefMatrix), "NormAtb", typeof(double), new Type[] {
                             typeof(float[,]),
                             typeof(float[]),
                             typeof(int),
@@ -472,8 +450,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[], float[]> linsolveCLSingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("linsolveCL", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> fCallback22 = value.Uncurrify();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(fCallback22, typeof(floatSymPosDefMatrix), this.Instance, "linsolveCL", typeof(float[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix), this.Instance, "linsolveCL", typeof(float[]), new Type[] {
                             typeof(float[])});
             }
         }
@@ -481,8 +458,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[], float[]> linsolveSingleArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("linsolve", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> fCallback23 = value.Uncurrify();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(fCallback23, typeof(floatSymPosDefMatrix), this.Instance, "linsolve", typeof(float[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix), this.Instance, "linsolve", typeof(float[]), new Type[] {
                             typeof(float[])});
             }
         }
@@ -537,8 +513,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<floatSymPosDefMatrix, int, System.Collections.Generic.List<float[]>, System.Collections.Generic.List<float>> EigenvaluesInt32ListOfSingleArrayOut {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Eigenvalues", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<floatSymPosDefMatrix, int, System.Collections.Generic.List<float[]>, System.Collections.Generic.List<float>> fCallback24 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback24, typeof(floatSymPosDefMatrix), null, "Eigenvalues", typeof(System.Collections.Generic.List<float>), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix), null, "Eigenvalues", typeof(System.Collections.Generic.List<float>), new Type[] {
                                 typeof(int),
                                 typeof(System.Collections.Generic.List<float[]>).MakeByRefType()});
                 }
@@ -551,8 +526,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, int, int, float> ItemGetInt32Int32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, int, int, float> fCallback25 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback25, typeof(floatSymPosDefMatrix), null, "get_Item", typeof(float), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix), null, "get_Item", typeof(float), new Type[] {
                                 typeof(int),
                                 typeof(int)});
                 }
@@ -564,8 +538,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<floatSymPosDefMatrix, int, int, float> ItemSetInt32Int32Single {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<floatSymPosDefMatrix, int, int, float> fCallback26 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback26, typeof(floatSymPosDefMatrix), null, "set_Item", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix), null, "set_Item", typeof(void), new Type[] {
                                 typeof(int),
                                 typeof(int),
                                 typeof(float)});
@@ -579,8 +552,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], bool, float[]> LinearSolveSingleArrayBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LinearSolve", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], bool, float[]> fCallback27 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback27, typeof(floatSymPosDefMatrix), null, "LinearSolve", typeof(float[]), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix), null, "LinearSolve", typeof(float[]), new Type[] {
                                 typeof(float[]),
                                 typeof(bool)});
                 }
@@ -603,8 +575,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> MultiplyCLSingleArray {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MultiplyCL", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> fCallback28 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(fCallback28, typeof(floatSymPosDefMatrix), null, "MultiplyCL", typeof(float[]), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(floatSymPosDefMatrix), null, "MultiplyCL", typeof(float[]), new Type[] {
                                 typeof(float[])});
                 }
             }
@@ -612,8 +583,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> MultiplyNoCLSingleArray {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MultiplyNoCL", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> fCallback29 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(fCallback29, typeof(floatSymPosDefMatrix), null, "MultiplyNoCL", typeof(float[]), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(floatSymPosDefMatrix), null, "MultiplyNoCL", typeof(float[]), new Type[] {
                                 typeof(float[])});
                 }
             }
@@ -646,8 +616,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> linsolveCLSingleArray {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("linsolveCL", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> fCallback30 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(fCallback30, typeof(floatSymPosDefMatrix), null, "linsolveCL", typeof(float[]), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(floatSymPosDefMatrix), null, "linsolveCL", typeof(float[]), new Type[] {
                                 typeof(float[])});
                 }
             }
@@ -655,8 +624,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> linsolveSingleArray {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("linsolve", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix, float[], float[]> fCallback31 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(fCallback31, typeof(floatSymPosDefMatrix), null, "linsolve", typeof(float[]), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(floatSymPosDefMatrix), null, "linsolve", typeof(float[]), new Type[] {
                                 typeof(float[])});
                 }
             }
@@ -717,8 +685,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[], float[]> SolveSingleArray {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Solve", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix.NonlinearOptimizProblem, float[], float[]> fCallback32 = value.Uncurrify();
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback32, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem), this.Instance, "Solve", typeof(float[]), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix.NonlinearOptimizProblem), this.Instance, "Solve", typeof(float[]), new Type[] {
                                 typeof(float[])});
                 }
             }
@@ -730,8 +697,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float[], int, float, float[]> SolveSingleArrayInt32Single {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Solve", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix.NonlinearOptimizProblem, float[], int, float, float[]> fCallback33 = value.Uncurrify();
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback33, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem), this.Instance, "Solve", typeof(float[]), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix.NonlinearOptimizProblem), this.Instance, "Solve", typeof(float[]), new Type[] {
                                 typeof(float[]),
                                 typeof(int),
                                 typeof(float)});
@@ -748,10 +714,9 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
                 public static Microsoft.QualityTools.Testing.Fakes.Delegates.OpenCLTemplateDelegates.Ref2Ref3Action5<OpenCLTemplate.LinearAlgebra.floatSymPosDefMatrix.NonlinearOptimizProblem, float[], float[], float[,], bool> ComputeResidueGradSingleArraySingleArrayRefSingleMdArray2RefBoolean {
                     [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ComputeResidueGrad", 20)]
                     set {
-                        Microsoft.QualityTools.Testing.Fakes.Delegates.OpenCLTemplateDelegates.Ref2Ref3Action5<OpenCLTemplate.LinearAlgebra.floatSymPosDefMatrix.NonlinearOptimizProblem, float[], float[], float[,], bool> fCallback34 = value;
                         // Both by-ref parameters use MakeByRefType. The first float[] and the
                         // trailing bool are passed by value.
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback34, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem), null, "ComputeResidueGrad", typeof(void), new Type[] {
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem), null, "ComputeResidueGrad", typeof(void), new Type[] {
                                     typeof(float[]),
                                     typeof(float[]).MakeByRefType(),
                                     typeof(float[,]).MakeByRefType(),
@@ -766,8 +731,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix.NonlinearOptimizProblem, float[], float[]> SolveSingleArray {
                     [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Solve", 20)]
                     set {
-                        Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix.NonlinearOptimizProblem, float[], float[]> fCallback35 = value;
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback35, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem), null, "Solve", typeof(float[]), new Type[] {
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem), null, "Solve", typeof(float[]), new Type[] {
                                     typeof(float[])});
                     }
                 }
@@ -778,8 +742,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
                 public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix.NonlinearOptimizProblem, float[], int, float, float[]> SolveSingleArrayInt32Single {
                     [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Solve", 20)]
                     set {
-                        Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<floatSymPosDefMatrix.NonlinearOptimizProblem, float[], int, float, float[]> fCallback36 = value;
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback36, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem), null, "Solve", typeof(float[]), new Type[] {
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem), null, "Solve", typeof(float[]), new Type[] {
                                     typeof(float[]),
                                     typeof(int),
                                     typeof(float)});
@@ -824,10 +787,9 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
                 public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<float[], bool, float[], float> ComputeResidueGradientSingleArrayBooleanSingleArrayOut {
                     [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ComputeResidueGradient", 20)]
                     set {
-                        Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction, float[], bool, float[], float> fCallback37 = value.Uncurrify();
                         // The out parameter comes last in the Type[], after the float[] and the
                         // bool.
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback37, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction), this.Instance, "ComputeResidueGradient", typeof(float), new Type[] {
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction), this.Instance, "ComputeResidueGradient", typeof(float), new Type[] {
                                     typeof(float[]),
                                     typeof(bool),
                                     typeof(float[]).MakeByRefType()});
@@ -851,8 +813,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
                 public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float[]> InitYSingleArray {
                     [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitY", 20)]
                     set {
-                        Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction, float[]> fCallback38 = value.Uncurrify();
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback38, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction), this.Instance, "InitY", typeof(void), new Type[] {
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction), this.Instance, "InitY", typeof(void), new Type[] {
                                     typeof(float[])});
                     }
                 }
@@ -866,8 +827,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
                     public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction, float[], bool, float[], float> ComputeResidueGradientSingleArrayBooleanSingleArrayOut {
                         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ComputeResidueGradient", 20)]
                         set {
-                            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction, float[], bool, float[], float> fCallback39 = value;
-                            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback39, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction), null, "ComputeResidueGradient", typeof(float), new Type[] {
+                            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction), null, "ComputeResidueGradient", typeof(float), new Type[] {
                                         typeof(float[]),
                                         typeof(bool),
                                         typeof(float[]).MakeByRefType()});
@@ -880,8 +840,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
                     public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction, float[]> InitYSingleArray {
                         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitY", 20)]
                         set {
-                            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction, float[]> fCallback40 = value;
-                            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback40, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction), null, "InitY", typeof(void), new Type[] {
+                            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.ResidueFunction), null, "InitY", typeof(void), new Type[] {
                                         typeof(float[])});
                         }
                     }
@@ -954,8 +913,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
                     public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<floatSymPosDefMatrix.NonlinearOptimizProblem.SampleResidueFunctions.ResidueExp, float> ConstructorSingle {
                         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
                         set {
-                            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<floatSymPosDefMatrix.NonlinearOptimizProblem.SampleResidueFunctions.ResidueExp, float> fCallback41 = value;
-                            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback41, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.SampleResidueFunctions.ResidueExp), null, ".ctor", typeof(void), new Type[] {
+                            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.SampleResidueFunctions.ResidueExp), null, ".ctor", typeof(void), new Type[] {
                                         typeof(float)});
                         }
                     }
@@ -967,10 +925,9 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
                     public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<bool, float[], float> FBooleanSingleArrayOut {
                         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("F", 20)]
                         set {
-                            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<floatSymPosDefMatrix.NonlinearOptimizProblem.SampleResidueFunctions.ResidueExp, bool, float[], float> fCallback42 = value.Uncurrify();
                             // The out float[] is marked with MakeByRefType after the bool,
                             // matching F's parameter order.
-                            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback42, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.SampleResidueFunctions.ResidueExp), this.Instance, "F", typeof(float), new Type[] {
+                            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.SampleResidueFunctions.ResidueExp), this.Instance, "F", typeof(float), new Type[] {
                                         typeof(bool),
                                         typeof(float[]).MakeByRefType()});
                         }
@@ -985,8 +942,7 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes {
                         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<floatSymPosDefMatrix.NonlinearOptimizProblem.SampleResidueFunctions.ResidueExp, bool, float[], float> FBooleanSingleArrayOut {
                             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("F", 20)]
                             set {
-                                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<floatSymPosDefMatrix.NonlinearOptimizProblem.SampleResidueFunctions.ResidueExp, bool, float[], float> fCallback43 = value;
-                                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fCallback43, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.SampleResidueFunctions.ResidueExp), null, "F", typeof(float), new Type[] {
+                                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(floatSymPosDefMatrix.NonlinearOptimizProblem.SampleResidueFunctions.ResidueExp), null, "F", typeof(float), new Type[] {
                                             typeof(bool),
                                             typeof(float[]).MakeByRefType()});
                             }

@@ -100,23 +100,23 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes
         {
             // The observer is notified before any delegate or base call, so a call is recorded
             // even if the branch taken later throws.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer_02 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((observer_02 != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 // The recorded delegate points at this override, so the observer sees the call
                 // under floatSymPosDefMatrix.ToString.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> recording_ToString = this.ToString;
-                observer_02.Enter(typeof(floatSymPosDefMatrix), recording_ToString);
+                observer.Enter(typeof(floatSymPosDefMatrix), recording_ToString);
             }
 
             // Copied to a local so that a delegate cleared by another thread between the null
             // check and the call cannot cause a null invocation.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func_ToString01 = this.ToString01;
-            if ((func_ToString01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> impl = this.ToString01;
+            if ((impl != null))
             {
                 // A test-supplied delegate takes precedence over both CallBase and
                 // InstanceBehavior.
-                return func_ToString01();
+                return impl();
             }
 
             if (this.___callBase)

@@ -22,11 +22,10 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
                     // In the all-instances form the delegate already takes the MultiClassSVM
                     // receiver as its first parameter, so it is passed on unchanged, with no
                     // Uncurrify step.
-                    global::System.Delegate del = value;
                     // A null instance argument applies the detour to every MultiClassSVM, not to
                     // one object. The Type array must list the parameter types exactly, because it
                     // is what tells Classify(object) apart from the other Classify overloads.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "Classify", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "Classify", typeof(void), new global::System.Type[] {
                             typeof(object)});
                 }
             }
@@ -37,11 +36,10 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
                 // counterpart of the 36 used for Classify(object).
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Classify", 20)]
                 set {
-                    global::System.Delegate del = value;
                     // The second parameter is an out array, so it is registered as float[] made
                     // by-ref. A plain typeof(float[]) would match a by-value overload instead, and
                     // this one would stay undetoured.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "Classify", typeof(float[]), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "Classify", typeof(float[]), new global::System.Type[] {
                             typeof(global::OpenCLTemplate.CLCalc.Program.Image2D),
                             typeof(float[]).MakeByRefType()});
                 }
@@ -53,10 +51,9 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
                 // the Type array below keeps the two detours apart.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Classify", 20)]
                 set {
-                    global::System.Delegate del = value;
                     // The return type and the by-ref float are both part of the match. Changing
                     // either one makes the lookup miss this overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "Classify", typeof(float), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "Classify", typeof(float), new global::System.Type[] {
                             typeof(TrainingUnit),
                             typeof(float).MakeByRefType()});
                 }
@@ -66,8 +63,7 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::OpenCLTemplate.MachineLearning.MultiClassSVM, TrainingUnit, float> ClassifyWithRejectionTrainingUnit {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ClassifyWithRejection", 20)]
                 set {
-                    global::System.Delegate del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "ClassifyWithRejection", typeof(float), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "ClassifyWithRejection", typeof(float), new global::System.Type[] {
                             typeof(TrainingUnit)});
                 }
             }
@@ -76,8 +72,7 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::OpenCLTemplate.MachineLearning.MultiClassSVM, TrainingSet, float> GetHitRateTrainingSet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetHitRate", 20)]
                 set {
-                    global::System.Delegate del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "GetHitRate", typeof(float), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "GetHitRate", typeof(float), new global::System.Type[] {
                             typeof(TrainingSet)});
                 }
             }
@@ -86,9 +81,8 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::OpenCLTemplate.MachineLearning.MultiClassSVM, float> GetInternalHitRate {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetInternalHitRate", 20)]
                 set {
-                    global::System.Delegate del = value;
                     // An empty Type array picks the parameterless overload only.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "GetInternalHitRate", typeof(float), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "GetInternalHitRate", typeof(float), new global::System.Type[0]);
                 }
             }
             
@@ -96,10 +90,9 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::OpenCLTemplate.MachineLearning.MultiClassSVM> Train {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Train", 20)]
                 set {
-                    global::System.Delegate del = value;
                     // The empty Type array separates Train() from Train(float, float), since both
                     // share the name and the flags.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "Train", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "Train", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -107,10 +100,9 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::OpenCLTemplate.MachineLearning.MultiClassSVM, float, float> TrainSingleSingle {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Train", 20)]
                 set {
-                    global::System.Delegate del = value;
                     // The two float entries select the Train(float, float) overload. Their order
                     // must follow the declared parameter order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "Train", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "Train", typeof(void), new global::System.Type[] {
                             typeof(float),
                             typeof(float)});
                 }
@@ -120,10 +112,9 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::OpenCLTemplate.MachineLearning.MultiClassSVM, TrainingSet, float> TrainWithCrossValidationTrainingSet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TrainWithCrossValidation", 20)]
                 set {
-                    global::System.Delegate del = value;
                     // The single TrainingSet entry selects the one-argument overload, not the
                     // three-argument TrainWithCrossValidation.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "TrainWithCrossValidation", typeof(float), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "TrainWithCrossValidation", typeof(float), new global::System.Type[] {
                             typeof(TrainingSet)});
                 }
             }
@@ -132,10 +123,9 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::OpenCLTemplate.MachineLearning.MultiClassSVM, TrainingSet, float[], float[], float> TrainWithCrossValidationTrainingSetSingleArraySingleArray {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TrainWithCrossValidation", 20)]
                 set {
-                    global::System.Delegate del = value;
                     // Both float arrays are by value here, with no MakeByRefType, unlike the
                     // Classify out parameters.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "TrainWithCrossValidation", typeof(float), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "TrainWithCrossValidation", typeof(float), new global::System.Type[] {
                             typeof(TrainingSet),
                             typeof(float[]),
                             typeof(float[])});
@@ -148,8 +138,7 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
                 // lets tests skip the setup work the constructors may do through it.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("initMultiSVM", 36)]
                 set {
-                    global::System.Delegate del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "initMultiSVM", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, "initMultiSVM", typeof(void), new global::System.Type[] {
                             typeof(TrainingSet),
                             typeof(ProblemConfig)});
                 }
@@ -251,10 +240,9 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
             // construction as its first argument. This one matches only the TrainingSet overload.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::System.Delegate del = value;
                 // The instance argument is null, so the constructor detour applies to every
                 // MultiClassSVM built while it is set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(TrainingSet)});
             }
         }
@@ -263,10 +251,9 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::OpenCLTemplate.MachineLearning.MultiClassSVM, TrainingSet, ProblemConfig> ConstructorTrainingSetProblemConfig {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::System.Delegate del = value;
                 // The two-entry Type array selects the (TrainingSet, ProblemConfig) constructor
                 // over the one-argument constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(TrainingSet),
                         typeof(ProblemConfig)});
             }
@@ -278,10 +265,9 @@ namespace OpenCLTemplate.MachineLearning.Fakes {
             // receiver, so the delegate takes only its two arguments.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetCrossValidationSet", 24)]
             set {
-                global::System.Delegate del = value;
                 // The static form takes no instance argument at all, so this detour is always
                 // type-wide.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(del, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), "GetCrossValidationSet", typeof(TrainingSet), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::OpenCLTemplate.MachineLearning.MultiClassSVM), "GetCrossValidationSet", typeof(TrainingSet), new global::System.Type[] {
                         typeof(TrainingSet),
                         typeof(float)});
             }

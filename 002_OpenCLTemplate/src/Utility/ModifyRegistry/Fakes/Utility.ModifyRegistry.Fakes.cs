@@ -40,7 +40,7 @@ namespace Utility.ModifyRegistry.Fakes
                 // Uncurrify turns a delegate that takes no instance into one that takes the
                 // instance first. That is the shape the runtime needs to attach it to
                 // this.Instance.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, global::Microsoft.Win32.RegistryKey>())), typeof(ModifyRegistry), this.Instance, "get_BaseRegistryKey", typeof(global::Microsoft.Win32.RegistryKey), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ModifyRegistry, global::Microsoft.Win32.RegistryKey>(), typeof(ModifyRegistry), this.Instance, "get_BaseRegistryKey", typeof(global::Microsoft.Win32.RegistryKey), new Type[0]);
             }
         }
         
@@ -49,7 +49,7 @@ namespace Utility.ModifyRegistry.Fakes
             set {
                 // The Type array must match the real parameter list exactly, or the detour will
                 // not find the setter.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, Microsoft.Win32.RegistryKey>())), typeof(ModifyRegistry), this.Instance, "set_BaseRegistryKey", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ModifyRegistry, Microsoft.Win32.RegistryKey>(), typeof(ModifyRegistry), this.Instance, "set_BaseRegistryKey", typeof(void), new Type[] {
                             typeof(global::Microsoft.Win32.RegistryKey)});
             }
         }
@@ -88,14 +88,14 @@ namespace Utility.ModifyRegistry.Fakes
             [ShimMethod(".ctor", 20)]
             set {
                 // An empty Type array selects the parameterless constructor.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> DeleteKeyString {
             [ShimMethod("DeleteKey", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, string, bool>())), typeof(ModifyRegistry), this.Instance, "DeleteKey", typeof(bool), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ModifyRegistry, string, bool>(), typeof(ModifyRegistry), this.Instance, "DeleteKey", typeof(bool), new Type[] {
                             typeof(string)});
             }
         }
@@ -107,14 +107,14 @@ namespace Utility.ModifyRegistry.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> DeleteSubKeyTree {
             [ShimMethod("DeleteSubKeyTree", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, bool>())), typeof(ModifyRegistry), this.Instance, "DeleteSubKeyTree", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ModifyRegistry, bool>(), typeof(ModifyRegistry), this.Instance, "DeleteSubKeyTree", typeof(bool), new Type[0]);
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object> ReadString {
             [ShimMethod("Read", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, string, object>())), typeof(ModifyRegistry), this.Instance, "Read", typeof(object), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ModifyRegistry, string, object>(), typeof(ModifyRegistry), this.Instance, "Read", typeof(object), new Type[] {
                             typeof(string)});
             }
         }
@@ -122,7 +122,7 @@ namespace Utility.ModifyRegistry.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShowErrorGet {
             [ShimMethod("get_ShowError", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, bool>())), typeof(ModifyRegistry), this.Instance, "get_ShowError", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ModifyRegistry, bool>(), typeof(ModifyRegistry), this.Instance, "get_ShowError", typeof(bool), new Type[0]);
             }
         }
         
@@ -135,7 +135,7 @@ namespace Utility.ModifyRegistry.Fakes
             set {
                 // Parameter types are listed in declaration order, exception then message, to pick
                 // out this exact overload.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, System.Exception, string>())), typeof(ModifyRegistry), this.Instance, "ShowErrorMessage", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ModifyRegistry, System.Exception, string>(), typeof(ModifyRegistry), this.Instance, "ShowErrorMessage", typeof(void), new Type[] {
                             typeof(global::System.Exception),
                             typeof(string)});
             }
@@ -144,7 +144,7 @@ namespace Utility.ModifyRegistry.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShowErrorSetBoolean {
             [ShimMethod("set_ShowError", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, bool>())), typeof(ModifyRegistry), this.Instance, "set_ShowError", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ModifyRegistry, bool>(), typeof(ModifyRegistry), this.Instance, "set_ShowError", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -156,21 +156,21 @@ namespace Utility.ModifyRegistry.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> SubKeyCount {
             [ShimMethod("SubKeyCount", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, int>())), typeof(ModifyRegistry), this.Instance, "SubKeyCount", typeof(int), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ModifyRegistry, int>(), typeof(ModifyRegistry), this.Instance, "SubKeyCount", typeof(int), new Type[0]);
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> SubKeyGet {
             [ShimMethod("get_SubKey", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, string>())), typeof(ModifyRegistry), this.Instance, "get_SubKey", typeof(string), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ModifyRegistry, string>(), typeof(ModifyRegistry), this.Instance, "get_SubKey", typeof(string), new Type[0]);
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> SubKeySetString {
             [ShimMethod("set_SubKey", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, string>())), typeof(ModifyRegistry), this.Instance, "set_SubKey", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ModifyRegistry, string>(), typeof(ModifyRegistry), this.Instance, "set_SubKey", typeof(void), new Type[] {
                             typeof(string)});
             }
         }
@@ -178,7 +178,7 @@ namespace Utility.ModifyRegistry.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ValueCount {
             [ShimMethod("ValueCount", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, int>())), typeof(ModifyRegistry), this.Instance, "ValueCount", typeof(int), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ModifyRegistry, int>(), typeof(ModifyRegistry), this.Instance, "ValueCount", typeof(int), new Type[0]);
             }
         }
         
@@ -189,7 +189,7 @@ namespace Utility.ModifyRegistry.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object, bool> WriteStringObject {
             [ShimMethod("Write", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<ModifyRegistry, string, object, bool>())), typeof(ModifyRegistry), this.Instance, "Write", typeof(bool), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ModifyRegistry, string, object, bool>(), typeof(ModifyRegistry), this.Instance, "Write", typeof(bool), new Type[] {
                             typeof(string),
                             typeof(object)});
             }
@@ -206,14 +206,14 @@ namespace Utility.ModifyRegistry.Fakes
                 set {
                     // The delegate is registered as given with no Uncurrify step, because its
                     // first parameter already is the instance.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "get_BaseRegistryKey", typeof(global::Microsoft.Win32.RegistryKey), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, "get_BaseRegistryKey", typeof(global::Microsoft.Win32.RegistryKey), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ModifyRegistry, RegistryKey> BaseRegistryKeySetRegistryKey {
                 [ShimMethod("set_BaseRegistryKey", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "set_BaseRegistryKey", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, "set_BaseRegistryKey", typeof(void), new Type[] {
                                 typeof(global::Microsoft.Win32.RegistryKey)});
                 }
             }
@@ -221,7 +221,7 @@ namespace Utility.ModifyRegistry.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ModifyRegistry, string, bool> DeleteKeyString {
                 [ShimMethod("DeleteKey", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "DeleteKey", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, "DeleteKey", typeof(bool), new Type[] {
                                 typeof(string)});
                 }
             }
@@ -229,14 +229,14 @@ namespace Utility.ModifyRegistry.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ModifyRegistry, bool> DeleteSubKeyTree {
                 [ShimMethod("DeleteSubKeyTree", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "DeleteSubKeyTree", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, "DeleteSubKeyTree", typeof(bool), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ModifyRegistry, string, object> ReadString {
                 [ShimMethod("Read", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "Read", typeof(object), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, "Read", typeof(object), new Type[] {
                                 typeof(string)});
                 }
             }
@@ -244,7 +244,7 @@ namespace Utility.ModifyRegistry.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ModifyRegistry, bool> ShowErrorGet {
                 [ShimMethod("get_ShowError", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "get_ShowError", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, "get_ShowError", typeof(bool), new Type[0]);
                 }
             }
             
@@ -255,7 +255,7 @@ namespace Utility.ModifyRegistry.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ModifyRegistry, Exception, string> ShowErrorMessageExceptionString {
                 [ShimMethod("ShowErrorMessage", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "ShowErrorMessage", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ModifyRegistry), null, "ShowErrorMessage", typeof(void), new Type[] {
                                 typeof(global::System.Exception),
                                 typeof(string)});
                 }
@@ -264,7 +264,7 @@ namespace Utility.ModifyRegistry.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ModifyRegistry, bool> ShowErrorSetBoolean {
                 [ShimMethod("set_ShowError", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "set_ShowError", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, "set_ShowError", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -272,21 +272,21 @@ namespace Utility.ModifyRegistry.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ModifyRegistry, int> SubKeyCount {
                 [ShimMethod("SubKeyCount", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "SubKeyCount", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, "SubKeyCount", typeof(int), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ModifyRegistry, string> SubKeyGet {
                 [ShimMethod("get_SubKey", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "get_SubKey", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, "get_SubKey", typeof(string), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ModifyRegistry, string> SubKeySetString {
                 [ShimMethod("set_SubKey", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "set_SubKey", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, "set_SubKey", typeof(void), new Type[] {
                                 typeof(string)});
                 }
             }
@@ -294,7 +294,7 @@ namespace Utility.ModifyRegistry.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ModifyRegistry, int> ValueCount {
                 [ShimMethod("ValueCount", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "ValueCount", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, "ValueCount", typeof(int), new Type[0]);
                 }
             }
             
@@ -305,7 +305,7 @@ namespace Utility.ModifyRegistry.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ModifyRegistry, string, object, bool> WriteStringObject {
                 [ShimMethod("Write", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ModifyRegistry), null, "Write", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ModifyRegistry), null, "Write", typeof(bool), new Type[] {
                                 typeof(string),
                                 typeof(object)});
                 }
