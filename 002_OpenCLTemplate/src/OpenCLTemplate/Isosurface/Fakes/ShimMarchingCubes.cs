@@ -88,19 +88,19 @@ namespace OpenCLTemplate.Isosurface.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcIsoSurface", 20)]
             set
             {
-                global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
                 // Passing this.Instance limits the detour to the wrapped object; the same method
                 // on other MarchingCubes objects still runs the real code.
-                global::OpenCLTemplate.Isosurface.MarchingCubes i0 = this.Instance;
-                global::System.Type t1 = typeof(void);
-                global::System.Type[] p;
+                global::OpenCLTemplate.Isosurface.MarchingCubes instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes;
                 
-                p = new global::System.Type[] {
+                parameterTypes = new global::System.Type[] {
                     typeof(float)};
                 // Uncurrify turns a delegate that does not take the instance into one that takes
                 // it first, as the runtime calls every instance detour with the object as its
                 // first argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value).Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float>(), t0, i0, "CalcIsoSurface", t1, p);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float>(), type, instance, "CalcIsoSurface", returnType, parameterTypes);
             }
         }
         
@@ -117,16 +117,16 @@ namespace OpenCLTemplate.Isosurface.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                global::System.Type t1 = typeof(void);
-                global::System.Type[] p;
+                global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes;
                 
-                p = new global::System.Type[] {
+                parameterTypes = new global::System.Type[] {
                     typeof(float).MakeArrayType(3)};
                 // A null instance applies the detour to every construction through this overload.
                 // The delegate receives the new, not yet initialized object first and the array
                 // second.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, t0, null, ".ctor", t1, p);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, type, null, ".ctor", returnType, parameterTypes);
             }
         }
         
@@ -141,20 +141,20 @@ namespace OpenCLTemplate.Isosurface.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                global::System.Type t1 = typeof(void);
-                global::System.Type[] p;
+                global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes;
                 
                 // The order of these types must follow the real constructor's parameter order; if
                 // either changes, the lookup no longer finds the overload.
-                p = new global::System.Type[] {
+                parameterTypes = new global::System.Type[] {
                     typeof(float).MakeArrayType(3), 
                     typeof(global::OpenCLTemplate.CLCalc.Program.Variable), 
                     typeof(global::OpenCLTemplate.CLCalc.Program.Variable), 
                     typeof(global::OpenCLTemplate.CLCalc.Program.Variable)};
                 // Replacing the constructor skips the body of the real constructor, including any
                 // OpenCL setup it does, so the test must seed whatever state later calls read.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, t0, null, ".ctor", t1, p);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, type, null, ".ctor", returnType, parameterTypes);
             }
         }
         
@@ -171,7 +171,7 @@ namespace OpenCLTemplate.Isosurface.Fakes
             {
                 // A property getter is shimmed through its accessor method "get_Increments", with
                 // float[] as the return type and an empty parameter list.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value).Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float[]>(), typeof(global::OpenCLTemplate.Isosurface.MarchingCubes), this.Instance, "get_Increments", typeof(float[]), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float[]>(), typeof(global::OpenCLTemplate.Isosurface.MarchingCubes), this.Instance, "get_Increments", typeof(float[]), new global::System.Type[0]);
             }
         }
         
@@ -188,14 +188,14 @@ namespace OpenCLTemplate.Isosurface.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Increments", 20)]
             set
             {
-                global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                global::OpenCLTemplate.Isosurface.MarchingCubes i0 = this.Instance;
-                global::System.Type t1 = typeof(void);
-                global::System.Type[] p;
+                global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                global::OpenCLTemplate.Isosurface.MarchingCubes instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes;
                 
-                p = new global::System.Type[] {
+                parameterTypes = new global::System.Type[] {
                     typeof(float[])};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value).Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float[]>(), t0, i0, "set_Increments", t1, p);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float[]>(), type, instance, "set_Increments", returnType, parameterTypes);
             }
         }
         
@@ -213,19 +213,19 @@ namespace OpenCLTemplate.Isosurface.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitMarchingCubes", 36)]
             set
             {
-                global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                global::OpenCLTemplate.Isosurface.MarchingCubes i0 = this.Instance;
-                global::System.Type t1 = typeof(void);
-                global::System.Type[] p;
+                global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                global::OpenCLTemplate.Isosurface.MarchingCubes instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes;
                 
-                p = new global::System.Type[] {
+                parameterTypes = new global::System.Type[] {
                     typeof(float).MakeArrayType(3), 
                     typeof(global::OpenCLTemplate.CLCalc.Program.Variable), 
                     typeof(global::OpenCLTemplate.CLCalc.Program.Variable), 
                     typeof(global::OpenCLTemplate.CLCalc.Program.Variable)};
                 // The instance detour still goes through Uncurrify here, so the test's delegate
                 // takes only the four parameters and not the object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value).Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float[,,], global::OpenCLTemplate.CLCalc.Program.Variable, global::OpenCLTemplate.CLCalc.Program.Variable, global::OpenCLTemplate.CLCalc.Program.Variable>(), t0, i0, "InitMarchingCubes", t1, p);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float[,,], global::OpenCLTemplate.CLCalc.Program.Variable, global::OpenCLTemplate.CLCalc.Program.Variable, global::OpenCLTemplate.CLCalc.Program.Variable>(), type, instance, "InitMarchingCubes", returnType, parameterTypes);
             }
         }
         
@@ -242,7 +242,7 @@ namespace OpenCLTemplate.Isosurface.Fakes
             {
                 // This shims only the getter. A test that mocks reads of InitValues does not
                 // intercept assignments, which go through set_InitValues.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value).Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float[]>(), typeof(global::OpenCLTemplate.Isosurface.MarchingCubes), this.Instance, "get_InitValues", typeof(float[]), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float[]>(), typeof(global::OpenCLTemplate.Isosurface.MarchingCubes), this.Instance, "get_InitValues", typeof(float[]), new global::System.Type[0]);
             }
         }
         
@@ -257,14 +257,14 @@ namespace OpenCLTemplate.Isosurface.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InitValues", 20)]
             set
             {
-                global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                global::OpenCLTemplate.Isosurface.MarchingCubes i0 = this.Instance;
-                global::System.Type t1 = typeof(void);
-                global::System.Type[] p;
+                global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                global::OpenCLTemplate.Isosurface.MarchingCubes instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes;
                 
-                p = new global::System.Type[] {
+                parameterTypes = new global::System.Type[] {
                     typeof(float[])};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value).Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float[]>(), t0, i0, "set_InitValues", t1, p);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float[]>(), type, instance, "set_InitValues", returnType, parameterTypes);
             }
         }
         
@@ -281,7 +281,7 @@ namespace OpenCLTemplate.Isosurface.Fakes
             {
                 // The getter returns float, so the declared return type is typeof(float) rather
                 // than void, as it must be for the signature match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value).Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float>(), typeof(global::OpenCLTemplate.Isosurface.MarchingCubes), this.Instance, "get_IsoLevel", typeof(float), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float>(), typeof(global::OpenCLTemplate.Isosurface.MarchingCubes), this.Instance, "get_IsoLevel", typeof(float), new global::System.Type[0]);
             }
         }
         
@@ -296,15 +296,15 @@ namespace OpenCLTemplate.Isosurface.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsoLevel", 20)]
             set
             {
-                global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                global::OpenCLTemplate.Isosurface.MarchingCubes i0 = this.Instance;
-                global::System.Type t1 = typeof(void);
-                global::System.Type[] p;
+                global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                global::OpenCLTemplate.Isosurface.MarchingCubes instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes;
                 
-                p = new global::System.Type[] {
+                parameterTypes = new global::System.Type[] {
                     typeof(float)};
                 // Reads of IsoLevel are unaffected unless IsoLevelGet is also set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value).Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float>(), t0, i0, "set_IsoLevel", t1, p);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float>(), type, instance, "set_IsoLevel", returnType, parameterTypes);
             }
         }
         
@@ -319,16 +319,16 @@ namespace OpenCLTemplate.Isosurface.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetFuncVals", 20)]
             set
             {
-                global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                global::OpenCLTemplate.Isosurface.MarchingCubes i0 = this.Instance;
-                global::System.Type t1 = typeof(void);
-                global::System.Type[] p;
+                global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                global::OpenCLTemplate.Isosurface.MarchingCubes instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes;
                 
-                p = new global::System.Type[] {
+                parameterTypes = new global::System.Type[] {
                     typeof(float).MakeArrayType(3)};
                 // The array is passed through unchanged to the delegate. A detour that ignores it
                 // leaves the real function values unset.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value).Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float[,,]>(), t0, i0, "SetFuncVals", t1, p);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::OpenCLTemplate.Isosurface.MarchingCubes, float[,,]>(), type, instance, "SetFuncVals", returnType, parameterTypes);
             }
         }
         
@@ -348,14 +348,14 @@ namespace OpenCLTemplate.Isosurface.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcIsoSurface", 20)]
                 set
                 {
-                    global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                    global::System.Type t1 = typeof(void);
-                    global::System.Type[] p;
+                    global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes;
                     
-                    p = new global::System.Type[] {
+                    parameterTypes = new global::System.Type[] {
                         typeof(float)};
                     // A null instance is what makes the detour apply across the whole type.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, t0, null, "CalcIsoSurface", t1, p);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, type, null, "CalcIsoSurface", returnType, parameterTypes);
                 }
             }
             
@@ -372,19 +372,19 @@ namespace OpenCLTemplate.Isosurface.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEdgeInfo", 20)]
                 set
                 {
-                    global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                    global::System.Type t1 = typeof(void);
-                    global::System.Type[] p;
+                    global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes;
                     
                     // MakeByRefType marks each List as an out parameter. Without it the signature
                     // would not match and the detour would not attach.
-                    p = new global::System.Type[] {
+                    parameterTypes = new global::System.Type[] {
                         typeof(global::System.Collections.Generic.List<float>).MakeByRefType(), 
                         typeof(global::System.Collections.Generic.List<float>).MakeByRefType(), 
                         typeof(global::System.Collections.Generic.List<int>).MakeByRefType()};
                     // The delegate type Out1Out2Out3Action4 carries the three out lists, so the
                     // detour must assign all three before returning.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, t0, null, "GetEdgeInfo", t1, p);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, type, null, "GetEdgeInfo", returnType, parameterTypes);
                 }
             }
             
@@ -414,13 +414,13 @@ namespace OpenCLTemplate.Isosurface.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Increments", 20)]
                 set
                 {
-                    global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                    global::System.Type t1 = typeof(void);
-                    global::System.Type[] p;
+                    global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes;
                     
-                    p = new global::System.Type[] {
+                    parameterTypes = new global::System.Type[] {
                         typeof(float[])};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, t0, null, "set_Increments", t1, p);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, type, null, "set_Increments", returnType, parameterTypes);
                 }
             }
             
@@ -435,18 +435,18 @@ namespace OpenCLTemplate.Isosurface.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitMarchingCubes", 36)]
                 set
                 {
-                    global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                    global::System.Type t1 = typeof(void);
-                    global::System.Type[] p;
+                    global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes;
                     
-                    p = new global::System.Type[] {
+                    parameterTypes = new global::System.Type[] {
                         typeof(float).MakeArrayType(3), 
                         typeof(global::OpenCLTemplate.CLCalc.Program.Variable), 
                         typeof(global::OpenCLTemplate.CLCalc.Program.Variable), 
                         typeof(global::OpenCLTemplate.CLCalc.Program.Variable)};
                     // This is the non-public counterpart of the per-instance registration, with a
                     // null instance so that every object is covered.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, t0, null, "InitMarchingCubes", t1, p);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, type, null, "InitMarchingCubes", returnType, parameterTypes);
                 }
             }
             
@@ -476,13 +476,13 @@ namespace OpenCLTemplate.Isosurface.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InitValues", 20)]
                 set
                 {
-                    global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                    global::System.Type t1 = typeof(void);
-                    global::System.Type[] p;
+                    global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes;
                     
-                    p = new global::System.Type[] {
+                    parameterTypes = new global::System.Type[] {
                         typeof(float[])};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, t0, null, "set_InitValues", t1, p);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, type, null, "set_InitValues", returnType, parameterTypes);
                 }
             }
             
@@ -512,13 +512,13 @@ namespace OpenCLTemplate.Isosurface.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsoLevel", 20)]
                 set
                 {
-                    global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                    global::System.Type t1 = typeof(void);
-                    global::System.Type[] p;
+                    global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes;
                     
-                    p = new global::System.Type[] {
+                    parameterTypes = new global::System.Type[] {
                         typeof(float)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, t0, null, "set_IsoLevel", t1, p);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, type, null, "set_IsoLevel", returnType, parameterTypes);
                 }
             }
             
@@ -533,13 +533,13 @@ namespace OpenCLTemplate.Isosurface.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetFuncVals", 20)]
                 set
                 {
-                    global::System.Type t0 = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
-                    global::System.Type t1 = typeof(void);
-                    global::System.Type[] p;
+                    global::System.Type type = typeof(global::OpenCLTemplate.Isosurface.MarchingCubes);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes;
                     
-                    p = new global::System.Type[] {
+                    parameterTypes = new global::System.Type[] {
                         typeof(float).MakeArrayType(3)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, t0, null, "SetFuncVals", t1, p);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, type, null, "SetFuncVals", returnType, parameterTypes);
                 }
             }
         }
