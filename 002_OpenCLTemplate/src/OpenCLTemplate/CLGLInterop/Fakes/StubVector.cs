@@ -132,10 +132,10 @@ namespace OpenCLTemplate.CLGLInterop.Fakes
             {
                 return base.ToString();
             }
-            IStubBehavior bhvr = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             // With no delegate set and CallBase off, the result comes from the instance or global
             // behavior, which may return a default or throw.
-            return bhvr.Result<StubVector, string>(this, "ToString");
+            return behavior.Result<StubVector, string>(this, "ToString");
         }
     }
 }

@@ -129,8 +129,8 @@ namespace OpenCLTemplate.LinearAlgebra.Fakes
             {
                 // Last resort: the behavior decides the result, for example a default value or an
                 // exception, keyed by the member name "ToString".
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior_02 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return behavior_02.Result<StubfloatSymPosDefMatrix, string>(this, "ToString");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubfloatSymPosDefMatrix, string>(this, "ToString");
             }
         }
     }
