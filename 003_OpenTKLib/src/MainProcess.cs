@@ -95,14 +95,14 @@ namespace OpenTKLib
         double cycleMsec = 50.0;
         string ppsuffix = "";
 
-        public MainProcess(string p1, string p2, string p3, string p4, IlsLiderProcessingMainForm _parent)
+        public MainProcess(string imuFile, string imuPPFile, string scanFile, string outFile, IlsLiderProcessingMainForm _parent)
         {
-            imufile = p1;
-            imuPPfile = p2;
-            scanfile = p3;
+            imufile = imuFile;
+            imuPPfile = imuPPFile;
+            scanfile = scanFile;
 
             // The "_N" suffix is removed so that every output name is built from the same base.
-            outfile = p4.Replace("_N.txt", ".txt");
+            outfile = outFile.Replace("_N.txt", ".txt");
 
             PreviewThinoutRate = 10;
 
@@ -513,12 +513,12 @@ namespace OpenTKLib
                         uintnum = BitConverter.ToUInt32(bdw, 0);
                         UInt32 uint32_intensity = uintnum;
 
-                        double dvalue1 = 10000.0;
-                        double dvalue2 = 4096.0;
+                        double rawAt100 = 10000.0;
+                        double rawAt3 = 4096.0;
                         // Raw intensity is mapped linearly: 4096 becomes 3 and 10000 becomes 100.
-                        double dvalue3 = (97.0 / (dvalue1 - dvalue2)) * (uint32_intensity - dvalue2) + 3.0;
+                        double mappedIntensity = (97.0 / (rawAt100 - rawAt3)) * (uint32_intensity - rawAt3) + 3.0;
 
-                        sdata.intensity = dvalue3;
+                        sdata.intensity = mappedIntensity;
 
                         sdata.echo = 1;
                         sdata.layer = 1;
@@ -992,11 +992,11 @@ namespace OpenTKLib
                         uintnum = BitConverter.ToUInt32(bdw, 0);
                         UInt32 uint32_intensity = uintnum;
 
-                        double dvalue1 = 10000.0;
-                        double dvalue2 = 4096.0;
-                        double dvalue3 = (97.0 / (dvalue1 - dvalue2)) * (uint32_intensity - dvalue2) + 3.0;
+                        double rawAt100 = 10000.0;
+                        double rawAt3 = 4096.0;
+                        double mappedIntensity = (97.0 / (rawAt100 - rawAt3)) * (uint32_intensity - rawAt3) + 3.0;
 
-                        sdata.intensity = dvalue3;
+                        sdata.intensity = mappedIntensity;
 
                         sdata.echo = 1;
                         sdata.layer = 1;
@@ -1483,11 +1483,11 @@ namespace OpenTKLib
                             uintnum = BitConverter.ToUInt32(bdw, 0);
                             UInt32 uint32_intensity = uintnum;
 
-                            double dvalue1 = 10000.0;
-                            double dvalue2 = 4096.0;
-                            double dvalue3 = (97.0 / (dvalue1 - dvalue2)) * (uint32_intensity - dvalue2) + 3.0;
+                            double rawAt100 = 10000.0;
+                            double rawAt3 = 4096.0;
+                            double mappedIntensity = (97.0 / (rawAt100 - rawAt3)) * (uint32_intensity - rawAt3) + 3.0;
 
-                            sdata.intensity = dvalue3;
+                            sdata.intensity = mappedIntensity;
 
                             sdata.echo = 1;
                             sdata.layer = 1;
@@ -1640,7 +1640,7 @@ namespace OpenTKLib
                     }
                     else if (ret.formatId == 16)
                     {
-                        int nVPofa = 0;
+                        int nValidPoints = 0;
 
                         // Format 16 holds four echoes per record. The index moves forward three
                         // times inside the loop and once more by the outer loop.
@@ -1677,7 +1677,7 @@ namespace OpenTKLib
                             else
                             {
                                 validpoints++;
-                                nVPofa++;
+                                nValidPoints++;
                             }
 
                             double lengthInMeter_ = uint32_Length_ / 10.0;
@@ -1710,12 +1710,12 @@ namespace OpenTKLib
                             {
                                 // The shared count is written back only when at least one of the
                                 // four echoes was valid. Otherwise each echo keeps 0.
-                                if (nVPofa > 0)
+                                if (nValidPoints > 0)
                                 {
-                                    ret.data[i].echoesOnBeam = nVPofa;
-                                    ret.data[i - 1].echoesOnBeam = nVPofa;
-                                    ret.data[i - 2].echoesOnBeam = nVPofa;
-                                    ret.data[i - 3].echoesOnBeam = nVPofa;
+                                    ret.data[i].echoesOnBeam = nValidPoints;
+                                    ret.data[i - 1].echoesOnBeam = nValidPoints;
+                                    ret.data[i - 2].echoesOnBeam = nValidPoints;
+                                    ret.data[i - 3].echoesOnBeam = nValidPoints;
                                 }
                             }
                         }
@@ -2011,11 +2011,11 @@ namespace OpenTKLib
                         uintnum = BitConverter.ToUInt32(bdw, 0);
                         UInt32 uint32_intensity = uintnum;
 
-                        double dvalue1 = 10000.0;
-                        double dvalue2 = 4096.0;
-                        double dvalue3 = (97.0 / (dvalue1 - dvalue2)) * (uint32_intensity - dvalue2) + 3.0;
+                        double rawAt100 = 10000.0;
+                        double rawAt3 = 4096.0;
+                        double mappedIntensity = (97.0 / (rawAt100 - rawAt3)) * (uint32_intensity - rawAt3) + 3.0;
 
-                        sdata.intensity = dvalue3;
+                        sdata.intensity = mappedIntensity;
 
                     }
                     else if ((ret.formatId == 6) || (ret.formatId == 12))
@@ -2360,8 +2360,6 @@ namespace OpenTKLib
             // by the detection pass are not reused.
             fs.Seek(0, SeekOrigin.Begin);
 
-            ls = null;
-
             ls = new LogSplitter();
 
             kmlexport kmlex;
@@ -2524,16 +2522,16 @@ namespace OpenTKLib
                         }
 
                         int pointseqNum = 0;
-                        for (int ooo = 0; ooo < (int)nextSendata.NumOfPoints; ooo++)
+                        for (int pointIndex = 0; pointIndex < nextSendata.NumOfPoints; pointIndex++)
                         {
-                            for (int rrr = 0; rrr < nextSendata.numOfEchoPerPoint; rrr++)
+                            for (int echoIndex = 0; echoIndex < nextSendata.numOfEchoPerPoint; echoIndex++)
                             {
                                 // Each point is placed by linear interpolation between the cycle's
                                 // first and last UTC. For example, a span of 20 ms over 5 points
                                 // gives steps of 20 / 4 = 5 ms. The GPS-to-UTC offset is
                                 // subtracted so the times match the navigation clock. Every echo
                                 // of one point gets the same time.
-                                DateTime pointTime = nextSendata.baseUtc.AddSeconds(-1 * imuObj.imubin.GPStimeUTCOffset).AddMilliseconds(ooo * (nextSendata.baseLastUtc - nextSendata.baseUtc).TotalMilliseconds / (nextSendata.NumOfPoints - 1));
+                                DateTime pointTime = nextSendata.baseUtc.AddSeconds(-1 * imuObj.imubin.GPStimeUTCOffset).AddMilliseconds(pointIndex * (nextSendata.baseLastUtc - nextSendata.baseUtc).TotalMilliseconds / (nextSendata.NumOfPoints - 1));
                                 nextSendata.data[pointseqNum].utc = pointTime;
                                 pointseqNum++;
                             }
@@ -2555,9 +2553,9 @@ namespace OpenTKLib
                         {
                             count_tailmarked_lines++;
                         }
-                        for (int ooo = 0; ooo < (int)nextSendata.data.Length; ooo++)
+                        for (int pointIndex = 0; pointIndex < nextSendata.data.Length; pointIndex++)
                         {
-                            dataSCANNER.scan1data seqdata = nextSendata.data[ooo];
+                            dataSCANNER.scan1data seqdata = nextSendata.data[pointIndex];
                             if ((seqdata == null) || (parent.processStopFlag == true))
                             {
                                 break;
@@ -2567,7 +2565,7 @@ namespace OpenTKLib
                             // multiples of 5%. The range 15 to 95 follows the file read position.
                             if (((nextSendata.scanNumber % 300) == 0))
                             {
-                                int datamakingRate = (int)((double)(15 + (((double)fs.Position / (double)fs.Length) * 80)));
+                                int datamakingRate = (int)(15 + (double)fs.Position / fs.Length * 80);
                                 if ((datamakingRate % 5) == 0)
                                 {
                                     parent.gridUpdateProgress(scanfile, datamakingRate, Color.FromArgb(50, 153, 171), "Checking...");
@@ -2654,29 +2652,29 @@ namespace OpenTKLib
                                         // The local plane position in metres is added in
                                         // millimetres, so the point becomes absolute in the same
                                         // unit.
-                                        imup.x += (double)(poss[0] * 1000.0);
-                                        imup.y += (double)(poss[1] * 1000.0);
-                                        imup.z += (double)(imudata.altElla * 1000.0);
+                                        imup.x += poss[0] * 1000.0;
+                                        imup.y += poss[1] * 1000.0;
+                                        imup.z += imudata.altElla * 1000.0;
 
 
-                                        double thread1 = imudata.heading;
+                                        double heading = imudata.heading;
 
-                                        if (thread1 > 360)
+                                        if (heading > 360)
                                         {
-                                            thread1 -= 360.0;
+                                            heading -= 360.0;
                                         }
-                                        if (thread1 < 0)
+                                        if (heading < 0)
                                         {
-                                            thread1 += 360.0;
+                                            heading += 360.0;
                                         }
 
 
                                         // Colour is driven by heading normalised to the range 0 to
                                         // 1, so the cloud is tinted by driving direction.
-                                        System.Drawing.Color ttmpcol = ColorScaleBCGYR((double)((double)thread1 / 360.0));
-                                        int ttmpr = ttmpcol.R;
-                                        int ttmpg = ttmpcol.G;
-                                        int ttmpb = ttmpcol.B;
+                                        System.Drawing.Color headingColor = ColorScaleBCGYR(heading / 360.0);
+                                        int colorR = headingColor.R;
+                                        int colorG = headingColor.G;
+                                        int colorB = headingColor.B;
 
                                         int prevIntensity = (int)seqdata.intensity;
 
@@ -2686,12 +2684,12 @@ namespace OpenTKLib
                                             // point of each cycle are kept.
                                             if (onescan == null)
                                             {
-                                                double[] xy = slm.getLatLon(imup.x / (double)1000.0, imup.y / (double)1000.0);
+                                                double[] xy = slm.getLatLon(imup.x / 1000.0, imup.y / 1000.0);
                                                 onescan = new kmlexport.onescan(xy[0], xy[1], imup.z / 1000.0, pointtimestamp, true);
                                             }
                                             else
                                             {
-                                                double[] xy2 = slm.getLatLon(imup.x / (double)1000.0, imup.y / (double)1000.0);
+                                                double[] xy2 = slm.getLatLon(imup.x / 1000.0, imup.y / 1000.0);
                                                 onescanNext = new kmlexport.onescan(xy2[0], xy2[1], imup.z / 1000.0, pointtimestamp, true);
                                             }
                                         }
@@ -2731,7 +2729,7 @@ namespace OpenTKLib
 
                                         outbw.Write(System.BitConverter.GetBytes(outblt.getDiff_X(imup.x / 1000.0)));
                                         outbw.Write(System.BitConverter.GetBytes(outblt.getDiff_Y(imup.y / 1000.0)));
-                                        outbw.Write(System.BitConverter.GetBytes(outblt.getDiff_Z((double)(imup.z / 1000.0))));
+                                        outbw.Write(System.BitConverter.GetBytes(outblt.getDiff_Z(imup.z / 1000.0)));
 
                                         pointIdx++;
 
@@ -2741,9 +2739,9 @@ namespace OpenTKLib
 
                                             // The factor on step is 0, so every LAS point gets
                                             // −45°.
-                                            angl = (((double)(-45.0 - ((double)0.0 * (double)seqdata.step))) * (Math.PI / 180.0));
+                                            angl = (-45.0 - 0.0 * seqdata.step) * (Math.PI / 180.0);
 
-                                            laEx.outputOnePoint(imup.x / 1000.0, imup.y / 1000.0, imup.z / 1000.0, prevIntensity, ttmpr, ttmpg, ttmpb, angl, seqdata.layer, seqdata.echo, seqdata.echoesOnBeam, pointtimestamp);
+                                            laEx.outputOnePoint(imup.x / 1000.0, imup.y / 1000.0, imup.z / 1000.0, prevIntensity, colorR, colorG, colorB, angl, seqdata.layer, seqdata.echo, seqdata.echoesOnBeam, pointtimestamp);
                                         }
 
                                         pointsProcessed++;
@@ -2797,7 +2795,6 @@ namespace OpenTKLib
                     }
                 }
                 fs.Seek(0, SeekOrigin.Begin);
-                ls = null;
                 ls = new LogSplitter();
 
                 Thread.Sleep(100);
@@ -2857,14 +2854,14 @@ namespace OpenTKLib
                 }
                 else
                 {
-                    for (int ccc = 1; ccc < imuObj.mark2s.Count - initStartMark2Pos; ccc++)
+                    for (int markIdx = 1; markIdx < imuObj.mark2s.Count - initStartMark2Pos; markIdx++)
                     {
-                        if ((imuObj.mark2s[ccc - 1] < scanTimeFromFileName) && (imuObj.mark2s[ccc] > scanTimeFromFileName))
+                        if ((imuObj.mark2s[markIdx - 1] < scanTimeFromFileName) && (imuObj.mark2s[markIdx] > scanTimeFromFileName))
                         {
-                            utcOf1stData = imuObj.mark2s[ccc + initStartMark2Pos];
+                            utcOf1stData = imuObj.mark2s[markIdx + initStartMark2Pos];
                             ansFound = true;
-                            initEndMark2Pos = ccc + initStartMark2Pos;
-                            mark2NumCur = ccc;
+                            initEndMark2Pos = markIdx + initStartMark2Pos;
+                            mark2NumCur = markIdx;
                             break;
                         }
                     }
@@ -2878,13 +2875,13 @@ namespace OpenTKLib
                     // gap is taken as the start of scanning.
                     for (int searchWindowSize = Math.Min(1000, imuObj.mark2s.Count - 1 - mark2NumCur); searchWindowSize > 0; searchWindowSize--)
                     {
-                        TimeSpan ts_s1s;
+                        TimeSpan markInterval;
 
-                        ts_s1s = (imuObj.mark2s[mark2NumCur + searchWindowSize] - imuObj.mark2s[mark2NumCur + searchWindowSize - 1]);
-                        if (ts_s1s.TotalSeconds > 5)
+                        markInterval = (imuObj.mark2s[mark2NumCur + searchWindowSize] - imuObj.mark2s[mark2NumCur + searchWindowSize - 1]);
+                        if (markInterval.TotalSeconds > 5)
                         {
-                            ts_s1s = (imuObj.mark2s[mark2NumCur + searchWindowSize] - imuObj.mark2s[mark2NumCur + searchWindowSize - 1]);
-                            if (ts_s1s.TotalSeconds < 30)
+                            markInterval = (imuObj.mark2s[mark2NumCur + searchWindowSize] - imuObj.mark2s[mark2NumCur + searchWindowSize - 1]);
+                            if (markInterval.TotalSeconds < 30)
                             {
                                 utcOf1stData = imuObj.mark2s[mark2NumCur + searchWindowSize];
                                 ansFound = true;
@@ -2917,15 +2914,15 @@ namespace OpenTKLib
                 {
                     // When more than 1000 further marks exist, the search goes back from 500 marks
                     // ahead to the latest gap over one second and re-anchors there.
-                    for (int ccc = 500 + initEndMark2Pos; ccc > 0; ccc--)
+                    for (int markIdx = 500 + initEndMark2Pos; markIdx > 0; markIdx--)
                     {
-                        TimeSpan ts_s1s;
+                        TimeSpan markInterval;
 
-                        ts_s1s = (imuObj.mark2s[ccc] - imuObj.mark2s[ccc - 1]);
-                        if (ts_s1s.TotalMilliseconds > 1000)
+                        markInterval = (imuObj.mark2s[markIdx] - imuObj.mark2s[markIdx - 1]);
+                        if (markInterval.TotalMilliseconds > 1000)
                         {
-                            initEndMark2Pos = ccc + initStartMark2Pos;
-                            mark2NumCur = ccc + initStartMark2Pos;
+                            initEndMark2Pos = markIdx + initStartMark2Pos;
+                            mark2NumCur = markIdx + initStartMark2Pos;
                             break;
                         }
                     }
@@ -2968,44 +2965,44 @@ namespace OpenTKLib
                 }
                 scanN[0] = scanTimeStamps[scanFirstIndex];
 
-                for (int mkmk2 = 1; scanFirstIndex + mkmk2 < scanTimeStamps.Count; mkmk2++)
+                for (int stampIdx = 1; scanFirstIndex + stampIdx < scanTimeStamps.Count; stampIdx++)
                 {
                     // Two ways of counting skipped cycles are compared here. One comes from the
                     // timestamp difference, rounded to whole cycles: for example, 100 ms / 50 +
                     // 0.5 floors to 2. The other comes from the difference in scan numbers. The
                     // scan-number count wins, except when the numbers are consecutive but the time
                     // gap spans several cycles. In that case the time-based count is kept.
-                    int missingScanCountRep1 = (int)Math.Floor((double)(scanTimeStamps[mkmk2 + scanFirstIndex].timestamp - scanTimeStamps[mkmk2 + scanFirstIndex - 1].timestamp) / cycleMsec + 0.5);
-                    int missingScanCount = (int)(long)(scanTimeStamps[mkmk2 + scanFirstIndex].scanNumber - scanTimeStamps[mkmk2 + scanFirstIndex - 1].scanNumber);
+                    int missingScanCountByTime = (int)Math.Floor((double)(scanTimeStamps[stampIdx + scanFirstIndex].timestamp - scanTimeStamps[stampIdx + scanFirstIndex - 1].timestamp) / cycleMsec + 0.5);
+                    int missingScanCount = (int)(scanTimeStamps[stampIdx + scanFirstIndex].scanNumber - scanTimeStamps[stampIdx + scanFirstIndex - 1].scanNumber);
                     
-                    if (missingScanCountRep1 != missingScanCount)
+                    if (missingScanCountByTime != missingScanCount)
                     {
-                        if (!((missingScanCount == 1) && (missingScanCountRep1 > 1)))
+                        if (!((missingScanCount == 1) && (missingScanCountByTime > 1)))
                         {
-                            missingScanCountRep1 = missingScanCount;
+                            missingScanCountByTime = missingScanCount;
                         }
                     }
                     // A zero step would put two scans into the same scanN slot, so the step is
                     // raised to 1.
-                    if (missingScanCountRep1 == 0)
+                    if (missingScanCountByTime == 0)
                     {
-                        missingScanCountRep1 = 1;
+                        missingScanCountByTime = 1;
                     }
-                    if (missingScanCountRep1 > 1)
+                    if (missingScanCountByTime > 1)
                     {
-                        if (missingScanCountRep1 <= 3)
+                        if (missingScanCountByTime <= 3)
                         {
                             scanMissCount_lt_3++;
                         }
-                        else if (missingScanCountRep1 <= 15)
+                        else if (missingScanCountByTime <= 15)
                         {
                             scanMissCount_lt_15++;
                         }
-                        else if (missingScanCountRep1 <= 30)
+                        else if (missingScanCountByTime <= 30)
                         {
                             scanMissCount_lt_30++;
                         }
-                        else if (missingScanCountRep1 <= 60)
+                        else if (missingScanCountByTime <= 60)
                         {
                             scanMissCount_lt_60++;
                         }
@@ -3013,9 +3010,9 @@ namespace OpenTKLib
                         {
                             scanMissCount_gt_60++;
                         }
-                        if (maxMissCount < missingScanCountRep1)
+                        if (maxMissCount < missingScanCountByTime)
                         {
-                            maxMissCount = missingScanCountRep1;
+                            maxMissCount = missingScanCountByTime;
                         }
                         if (maxMissCount > 1)
                         {
@@ -3023,20 +3020,20 @@ namespace OpenTKLib
                             maxMissSec = maxMissSec / 1000.0;
                         }
                     }
-                    scanNum += missingScanCountRep1;
+                    scanNum += missingScanCountByTime;
                     // scanN is indexed by the cycle slot. Cycles that were dropped leave null
                     // gaps, so slot i lines up with markN slot i.
-                    scanN[scanNum] = scanTimeStamps[mkmk2 + scanFirstIndex];
+                    scanN[scanNum] = scanTimeStamps[stampIdx + scanFirstIndex];
                 }
 
 
                 double prevBegin = 0.0;
                 for (int markstemp = 1; mark2Idx + markstemp < imuObj.mark2s.Count; markstemp++)
                 {
-                    TimeSpan ts_s1s;
+                    TimeSpan markInterval;
 
-                    ts_s1s = (imuObj.mark2s[mark2Idx + markstemp] - imuObj.mark2s[mark2Idx + markstemp - 1]);
-                    double curDelta = ts_s1s.TotalMilliseconds;
+                    markInterval = (imuObj.mark2s[mark2Idx + markstemp] - imuObj.mark2s[mark2Idx + markstemp - 1]);
+                    double curDelta = markInterval.TotalMilliseconds;
 
                     // A sync interval shorter than one cycle (less 5 ms) is held back and added to
                     // the next interval. This treats a split pulse as one mark. For example,
@@ -3277,20 +3274,20 @@ namespace OpenTKLib
                                 // difference always replaces this value when the two disagree.
                                 int curFrames = (int)Math.Floor(((nextSendata.timeStamp - nowSendata.timeStamp)) / (cycleMsec) + 0.5);
 
-                                int wtframes = (int)(nextSendata.scanNumber - nowSendata.scanNumber);
-                                if (curFrames != wtframes)
+                                int framesByScanNumber = (int)(nextSendata.scanNumber - nowSendata.scanNumber);
+                                if (curFrames != framesByScanNumber)
                                 {
-                                    curFrames = wtframes;
+                                    curFrames = framesByScanNumber;
                                 }
 
-                                TimeSpan ts_s1s;
+                                TimeSpan markInterval;
 
-                                ts_s1s = (imuObj.mark2s[mark2NumCur] - imuObj.mark2s[mark2NumCur - 1]);
+                                markInterval = (imuObj.mark2s[mark2NumCur] - imuObj.mark2s[mark2NumCur - 1]);
                                 // The current sync interval is rounded to whole cycles. The mark
                                 // index is only moved past dropped scans when the navigation side
                                 // shows a single-cycle interval, so gaps on both sides are not
                                 // skipped twice.
-                                int imuframes = (int)Math.Floor((ts_s1s.TotalMilliseconds) / (cycleMsec) + 0.5);
+                                int imuframes = (int)Math.Floor((markInterval.TotalMilliseconds) / (cycleMsec) + 0.5);
 
                                 if ((curFrames == 1) && (imuframes == 1))
                                 {
@@ -3319,7 +3316,7 @@ namespace OpenTKLib
                         // A missing following cycle, an empty point array or a failed CRC ends the
                         // message loop for this block.
                         if ((nextSendata == null) || (nextSendata2 == null) ||
-                             (nextSendata == null) || (nextSendata.data.Length == 0) || (nextSendata.isCrcOk == false))
+                             (nextSendata.data.Length == 0) || (nextSendata.isCrcOk == false))
                         {
                             break;
                         }
@@ -3346,7 +3343,7 @@ namespace OpenTKLib
                         }
                         DateTime refTimestamp = imuObj.mark2s[mark2NumCur];
 
-                        double dditime = 0;
+                        double offsetFromMark = 0;
                         // This is a linear search over scanN for every cycle. If the matching slot
                         // has its own mark, that mark and the interval to the next mark set the
                         // timing. Otherwise the search goes back to the last slot that has both
@@ -3360,11 +3357,11 @@ namespace OpenTKLib
                                     refTimestamp = markN[i];
                                     if ((i < markN.Count - 1) && (markN[i + 1] != invalidData))
                                     {
-                                        TimeSpan ts_s1s;
+                                        TimeSpan markInterval;
 
-                                        ts_s1s = (markN[i + 1] - markN[i]);
+                                        markInterval = (markN[i + 1] - markN[i]);
 
-                                        divTimesec = ts_s1s.TotalMilliseconds;
+                                        divTimesec = markInterval.TotalMilliseconds;
 
                                         divTime = (divTimesec / Math.Floor((divTimesec / (cycleMsec)) + 0.5)) / 2000.25;
                                         if (nextSendata.scanDirection == 45069)
@@ -3381,7 +3378,7 @@ namespace OpenTKLib
                                         if ((scanN[backsearch] != null) && (markN[backsearch] != invalidData))
                                         {
                                             refTimestamp = markN[backsearch];
-                                            dditime = (nextSendata.timeStamp - scanN[backsearch].timestamp) / scanstampCorrectionRate;
+                                            offsetFromMark = (nextSendata.timeStamp - scanN[backsearch].timestamp) / scanstampCorrectionRate;
 
                                             break;
                                         }
@@ -3394,9 +3391,9 @@ namespace OpenTKLib
                         double angle = fixAngle;
                         int pointseqNum = 0;
 
-                        for (int ooo = 0; ooo < (int)nextSendata.NumOfPoints; ooo++)
+                        for (int pointIndex = 0; pointIndex < nextSendata.NumOfPoints; pointIndex++)
                         {
-                            for (int rrr = 0; rrr < nextSendata.numOfEchoPerPoint; rrr++)
+                            for (int echoIndex = 0; echoIndex < nextSendata.numOfEchoPerPoint; echoIndex++)
                             {
                                 if (double.IsInfinity(divTime) == false)
                                 {
@@ -3405,7 +3402,7 @@ namespace OpenTKLib
                                     // index × time per point, all scaled by the clock ratio. When
                                     // divTime is infinite because the cycle rounds to zero cycles,
                                     // the point keeps its default utc.
-                                    nextSendata.data[pointseqNum].utc = refTimestamp.AddMilliseconds(dditime).AddMilliseconds((ooo * divTime + angle) / scanstampCorrectionRate);
+                                    nextSendata.data[pointseqNum].utc = refTimestamp.AddMilliseconds(offsetFromMark).AddMilliseconds((pointIndex * divTime + angle) / scanstampCorrectionRate);
                                 }
                                 pointseqNum++;
                             }
@@ -3427,9 +3424,9 @@ namespace OpenTKLib
                         {
                             count_tailmarked_lines++;
                         }
-                        for (int ooo = 0; ooo < (int)nextSendata.data.Length; ooo++)
+                        for (int pointIndex = 0; pointIndex < nextSendata.data.Length; pointIndex++)
                         {
-                            dataSCANNER.scan1data seqdata = nextSendata.data[ooo];
+                            dataSCANNER.scan1data seqdata = nextSendata.data[pointIndex];
                             if ((seqdata == null) || (parent.processStopFlag == true))
                             {
                                 break;
@@ -3437,7 +3434,7 @@ namespace OpenTKLib
                             pointcount++;
                             if (((nextSendata.scanNumber % 300) == 0))
                             {
-                                int datamakingRate = (int)((double)(15 + (((double)fs.Position / (double)fs.Length) * 80)));
+                                int datamakingRate = (int)(15 + (double)fs.Position / fs.Length * 80);
                                 if ((datamakingRate % 5) == 0)
                                 {
                                     parent.gridUpdateProgress(scanfile, datamakingRate, Color.FromArgb(50, 153, 171), "Checking...");
@@ -3505,27 +3502,27 @@ namespace OpenTKLib
                                         double[] poss;
 
                                         poss = slm.getXY(imudata.lat, imudata.lon);
-                                        imup.x += (double)(poss[0] * 1000.0);
-                                        imup.y += (double)(poss[1] * 1000.0);
-                                        imup.z += (double)(imudata.altElla * 1000.0);
+                                        imup.x += poss[0] * 1000.0;
+                                        imup.y += poss[1] * 1000.0;
+                                        imup.z += imudata.altElla * 1000.0;
 
 
-                                        double thread1 = imudata.heading;
+                                        double heading = imudata.heading;
 
-                                        if (thread1 > 360)
+                                        if (heading > 360)
                                         {
-                                            thread1 -= 360.0;
+                                            heading -= 360.0;
                                         }
-                                        if (thread1 < 0)
+                                        if (heading < 0)
                                         {
-                                            thread1 += 360.0;
+                                            heading += 360.0;
                                         }
 
 
-                                        System.Drawing.Color ttmpcol = ColorScaleBCGYR((double)((double)thread1 / 360.0));
-                                        int ttmpr = ttmpcol.R;
-                                        int ttmpg = ttmpcol.G;
-                                        int ttmpb = ttmpcol.B;
+                                        System.Drawing.Color headingColor = ColorScaleBCGYR(heading / 360.0);
+                                        int colorR = headingColor.R;
+                                        int colorG = headingColor.G;
+                                        int colorB = headingColor.B;
 
                                         // In this path, intensity written to LAS is offset by 20.
                                         // The other path writes it unchanged.
@@ -3535,12 +3532,12 @@ namespace OpenTKLib
                                         {
                                             if (onescan == null)
                                             {
-                                                double[] xy = slm.getLatLon(imup.x / (double)1000.0, imup.y / (double)1000.0);
+                                                double[] xy = slm.getLatLon(imup.x / 1000.0, imup.y / 1000.0);
                                                 onescan = new kmlexport.onescan(xy[0], xy[1], imup.z / 1000.0, pointtimestamp, true);
                                             }
                                             else
                                             {
-                                                double[] xy2 = slm.getLatLon(imup.x / (double)1000.0, imup.y / (double)1000.0);
+                                                double[] xy2 = slm.getLatLon(imup.x / 1000.0, imup.y / 1000.0);
                                                 onescanNext = new kmlexport.onescan(xy2[0], xy2[1], imup.z / 1000.0, pointtimestamp, true);
                                             }
                                         }
@@ -3576,7 +3573,7 @@ namespace OpenTKLib
 
                                         outbw.Write(System.BitConverter.GetBytes(outblt.getDiff_X(imup.x / 1000.0)));
                                         outbw.Write(System.BitConverter.GetBytes(outblt.getDiff_Y(imup.y / 1000.0)));
-                                        outbw.Write(System.BitConverter.GetBytes(outblt.getDiff_Z((double)(imup.z / 1000.0))));
+                                        outbw.Write(System.BitConverter.GetBytes(outblt.getDiff_Z(imup.z / 1000.0)));
 
                                         pointIdx++;
 
@@ -3584,9 +3581,9 @@ namespace OpenTKLib
                                         {
                                             double angl = 0.0;
 
-                                            angl = (((double)(-45.0 - ((double)0.0 * (double)seqdata.step))) * (Math.PI / 180.0));
+                                            angl = (-45.0 - 0.0 * seqdata.step) * (Math.PI / 180.0);
 
-                                            laEx.outputOnePoint(imup.x / 1000.0, imup.y / 1000.0, imup.z / 1000.0, prevIntensity, ttmpr, ttmpg, ttmpb, angl, seqdata.layer, seqdata.echo, seqdata.echoesOnBeam, pointtimestamp);
+                                            laEx.outputOnePoint(imup.x / 1000.0, imup.y / 1000.0, imup.z / 1000.0, prevIntensity, colorR, colorG, colorB, angl, seqdata.layer, seqdata.echo, seqdata.echoesOnBeam, pointtimestamp);
                                         }
 
                                         pointsProcessed++;
@@ -3614,14 +3611,14 @@ namespace OpenTKLib
                 // The share of cycles whose status carries the OK bit. For example, 95 OK cycles
                 // and 5 others give 95%. If any cycle carried the tail bit, OFF is shown instead.
                 // With no cycles at all, the division gives NaN.
-                int tmpAVrate = (int)Math.Floor((double)count_oklines / (double)(count_oklines + count_tailmarked_lines) * 100.0 + 0.5);
+                int okRate = (int)Math.Floor((double)count_oklines / (count_oklines + count_tailmarked_lines) * 100.0 + 0.5);
                 if (isTailMarked == true)
                 {
                     parent.gridUpdate(scanfile, 9, "OFF");
                 }
                 else
                 {
-                    parent.gridUpdate(scanfile, 9, tmpAVrate.ToString() + "%");
+                    parent.gridUpdate(scanfile, 9, okRate.ToString() + "%");
                 }
             }
 
@@ -3654,7 +3651,7 @@ namespace OpenTKLib
                 // Warning rule: cycles with gaps, as a share of all cycles, are compared with the
                 // configured percentage, and the longest gap is compared with the configured
                 // period. A matching command-line argument forces the warning.
-                if (((double)(scanMissCount_lt_3 + scanMissCount_lt_15 + scanMissCount_lt_30 + scanMissCount_lt_60 + scanMissCount_gt_60) / (double)cyclecounter) > parent.MissScanWarningThresholdPercentage)
+                if (((double)(scanMissCount_lt_3 + scanMissCount_lt_15 + scanMissCount_lt_30 + scanMissCount_lt_60 + scanMissCount_gt_60) / cyclecounter) > parent.MissScanWarningThresholdPercentage)
                 {
                     isMissScanWarning = true;
                 }
