@@ -259,9 +259,9 @@ namespace OpenTKLib
                 {
                     if (srpp.EndOfStream == true)
                     {
-                        imu1data tiru = new imu1data();
-                        tiru.isEOF = true;
-                        return tiru;
+                        imu1data eofData = new imu1data();
+                        eofData.isEOF = true;
+                        return eofData;
                     }
                     String[] vals = srpp.ReadLine().Split(',');
                     imu1data ret = new imu1data();
@@ -272,7 +272,6 @@ namespace OpenTKLib
                     }
                     else
                     {
-                        String timetag = vals[1];
                         String[] t = vals[1].Trim().Split(':');
                         double hr = double.Parse(t[0]);
                         double min = double.Parse(t[1]);
@@ -585,9 +584,9 @@ namespace OpenTKLib
         /// <summary>
         /// IMU対象物 位置移動量計算（エコー情報は違う）
         /// </summary>
-        public qxyz imuCalFast3(double scanRad, double length, int inuInverted, double roll, double pitch, double heading)
+        public qxyz imuCalFast3(double scanRad, double length, int imuInverted, double roll, double pitch, double heading)
         {
-            double origx1 = (double)inuInverted * Math.Cos(scanRad + roll);
+            double origx1 = imuInverted * Math.Cos(scanRad + roll);
             double origy1, origy2 = Math.Sin(scanRad + roll);
             double origz1 = Math.Cos(0.5 * -pitch);
             double origz2 = Math.Sin(0.5 * -pitch);
@@ -616,11 +615,11 @@ namespace OpenTKLib
             return ret;
         }
 
-        public qxyz imuCalFast4(double scanRad, double length, int inuInverted, double roll, double pitch, double heading, double tva, double sro)
+        public qxyz imuCalFast4(double scanRad, double length, int imuInverted, double roll, double pitch, double heading, double scannerAngleOffset, double scannerRadiusOffset)
         {
-            double origx1 = (double)inuInverted * Math.Sin((Math.PI / 2.0) + tva) * Math.Cos(scanRad + sro + roll);
- 			double origy1, origy2 = Math.Sin((Math.PI / 2.0) + tva) * Math.Sin(scanRad + sro + roll);
-			origy1 = Math.Cos((Math.PI / 2.0) + tva);        
+            double origx1 = imuInverted * Math.Sin((Math.PI / 2.0) + scannerAngleOffset) * Math.Cos(scanRad + scannerRadiusOffset + roll);
+ 			double origy1, origy2 = Math.Sin((Math.PI / 2.0) + scannerAngleOffset) * Math.Sin(scanRad + scannerRadiusOffset + roll);
+			origy1 = Math.Cos((Math.PI / 2.0) + scannerAngleOffset);        
             double origz1 = Math.Cos(0.5 * -pitch);
             double origz2 = Math.Sin(0.5 * -pitch);
             double origz3, origz4;

@@ -605,19 +605,18 @@ namespace OpenTKLib
             sioe[2] = data[point++];
             sioe[1] = data[point++];
             sioe[0] = data[point++];
-            UInt32 procTime = BitConverter.ToUInt32(sioe, 0);
-            scd.scanNumber = procTime;
+            scd.scanNumber = BitConverter.ToUInt32(sioe, 0);
 
             sioe[3] = data[point++];
             sioe[2] = data[point++];
             sioe[1] = data[point++];
             sioe[0] = data[point++];
-            UInt32 epoch = BitConverter.ToUInt32(sioe, 0);
-            scd.timeStamp = epoch;
+            UInt32 timeStamp = BitConverter.ToUInt32(sioe, 0);
+            scd.timeStamp = timeStamp;
 
             if (firstTimeStamp == 0)
             {
-                firstTimeStamp = epoch;
+                firstTimeStamp = timeStamp;
             }
             scd.baseUtc = utcOf1stData.AddMilliseconds(scd.timeStamp - firstTimeStamp);
 
@@ -625,50 +624,43 @@ namespace OpenTKLib
             sioe[2] = data[point++];
             sioe[1] = data[point++];
             sioe[0] = data[point++];
-            UInt32 scd_b1_1 = BitConverter.ToUInt32(sioe, 0);
-            scd.scanDirection = scd_b1_1;
+            scd.scanDirection = BitConverter.ToUInt32(sioe, 0);
 
             sioe[3] = data[point++];
             sioe[2] = data[point++];
             sioe[1] = data[point++];
             sioe[0] = data[point++];
-            UInt32 scd_b1_2 = BitConverter.ToUInt32(sioe, 0);
-            scd.scanAngle = scd_b1_2;
+            scd.scanAngle = BitConverter.ToUInt32(sioe, 0);
 
             sioe[3] = data[point++];
             sioe[2] = data[point++];
             sioe[1] = data[point++];
             sioe[0] = data[point++];
-            UInt32 scd_echoPerPoint = BitConverter.ToUInt32(sioe, 0);
-            scd.numOfEchoPerPoint = (int)scd_echoPerPoint;
+            scd.numOfEchoPerPoint = (int)BitConverter.ToUInt32(sioe, 0);
 
             sioe[3] = data[point++];
             sioe[2] = data[point++];
             sioe[1] = data[point++];
             sioe[0] = data[point++];
-            UInt32 scd_inc = BitConverter.ToUInt32(sioe, 0);
-            scd.IncrementalCount = scd_inc;
+            scd.IncrementalCount = BitConverter.ToUInt32(sioe, 0);
 
             sioe[3] = data[point++];
             sioe[2] = data[point++];
             sioe[1] = data[point++];
             sioe[0] = data[point++];
-            UInt32 scd_syncSt1 = BitConverter.ToUInt32(sioe, 0);
-            scd.syncStatus1 = (Int32)scd_syncSt1;
+            scd.syncStatus1 = (Int32)BitConverter.ToUInt32(sioe, 0);
 
             sioe[3] = data[point++];
             sioe[2] = data[point++];
             sioe[1] = data[point++];
             sioe[0] = data[point++];
-            UInt32 scd_syncSt2 = BitConverter.ToUInt32(sioe, 0);
-            scd.syncStatus2 = (Int32)scd_syncSt2;
+            scd.syncStatus2 = (Int32)BitConverter.ToUInt32(sioe, 0);
 
             sioe[3] = data[point++];
             sioe[2] = data[point++];
             sioe[1] = data[point++];
             sioe[0] = data[point++];
-            UInt32 scd_syncSt3 = BitConverter.ToUInt32(sioe, 0);
-            scd.syncStatus3 = (Int32)scd_syncSt3;
+            scd.syncStatus3 = (Int32)BitConverter.ToUInt32(sioe, 0);
 
             sioe[3] = data[point++];
             sioe[2] = data[point++];
@@ -718,8 +710,7 @@ namespace OpenTKLib
                 sioe[2] = data[point++];
                 sioe[1] = data[point++];
                 sioe[0] = data[point++];
-                UInt32 int32_tempval = BitConverter.ToUInt32(sioe, 0);
-                double orgInt = (double)int32_tempval;
+                double orgInt = BitConverter.ToUInt32(sioe, 0);
                 double int_max = 10000.0;
                 double int_min = 4096.0;
 
@@ -761,14 +752,14 @@ namespace OpenTKLib
 
                 // Range units divided by 10 give this length. The length goes into x and z, so the
                 // scan plane is x-z.
-                double length = ((double)len_i) / 10.0;
+                double length = len_i / 10.0;
 
                 double x = (Math.Cos(ang) * length);
-                double y = (Math.Sin(ang) * length);
+                double z = (Math.Sin(ang) * length);
 
                 tempData.scan_x = x;
                 tempData.scan_y = 0;
-                tempData.scan_z = y;
+                tempData.scan_z = z;
 
                 // Point time is utcOf1stData plus the cycle's timestamp offset in ms, plus i×0.025
                 // ms. For example, point 40 is 1 ms after point 0. The UInt32 subtraction wraps if
@@ -825,11 +816,11 @@ namespace OpenTKLib
             int rc;
             if (unsign == true)
             {
-                rc = (int)BitConverter.ToUInt16(tmp, 0);
+                rc = BitConverter.ToUInt16(tmp, 0);
             }
             else
             {
-                rc = (int)BitConverter.ToInt16(tmp, 0);
+                rc = BitConverter.ToInt16(tmp, 0);
             }
             return rc;
         }
