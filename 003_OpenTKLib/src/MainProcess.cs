@@ -2822,7 +2822,6 @@ namespace OpenTKLib
                     return (-1);
                 }
 
-                new gpsCalc();
                 bool ansFound = false;
 
                 int initStartMark2Pos = 0;

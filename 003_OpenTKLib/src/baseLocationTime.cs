@@ -99,7 +99,7 @@ namespace OpenTKLib
         {
             if (isInit)
             {
-                return baseGpstime.AddSeconds((double)diffDt);
+                return baseGpstime.AddSeconds(diffDt);
             }
             return INVALIDDATETIME;
         }

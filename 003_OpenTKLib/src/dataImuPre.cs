@@ -58,7 +58,7 @@ namespace OpenTKLib
         }
 
         /// <summary>
-        /// The lists are never allocated in the shown constructor, so they must be assigned before
+        /// The lists are never allocated in the constructor, so they must be assigned before
         /// this is called; every list grows by one so the columns stay aligned.
         /// </summary>
         public void addEpoch(double _UnixT, double _Latitude, double _Longitude, double _H_Ell, double _Roll, double _Pitch, double _Heading, double _PDOP, double _StdDev, double _NS, double _Q, double _X, double _Y)
