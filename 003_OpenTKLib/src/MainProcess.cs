@@ -844,7 +844,7 @@ namespace OpenTKLib
             formatId = uintnum;
             ret.formatId = (int)formatId;
 
-            double utc_testvalue = 0;
+            double lastTimeStamp = 0;
             if (scanHeaderSize > 9)
             {
                 bdw[3] = data[pos++];
@@ -867,7 +867,7 @@ namespace OpenTKLib
                 uintnum = BitConverter.ToUInt32(bdw, 0);
                 if (uintnum > 0)
                 {
-                    utc_testvalue = uintnum;
+                    lastTimeStamp = uintnum;
                 }
             }
             if (scanHeaderSize > 11)
@@ -881,14 +881,14 @@ namespace OpenTKLib
                 {
                     // Base seconds count from 1970. baseUtc adds this cycle's millisecond stamp,
                     // and baseLastUtc adds the 11th field, so together they bound the cycle.
-                    double baseSec = (double)uintnum;
+                    double baseSec = uintnum;
                     ret.isAbsoluteUTC = true;
                     ret.baseUtc = new DateTime(1970, 1, 1, 0, 0, 0);
                     ret.baseUtc = ret.baseUtc.AddSeconds(baseSec);
                     ret.baseUtc = ret.baseUtc.AddMilliseconds(timeStamp);
                     ret.baseLastUtc = new DateTime(1970, 1, 1, 0, 0, 0);
                     ret.baseLastUtc = ret.baseLastUtc.AddSeconds(baseSec);
-                    ret.baseLastUtc = ret.baseLastUtc.AddMilliseconds(utc_testvalue);
+                    ret.baseLastUtc = ret.baseLastUtc.AddMilliseconds(lastTimeStamp);
                 }
             }
             if (scanHeaderSize > 12)
@@ -1328,7 +1328,7 @@ namespace OpenTKLib
             formatId = uintnum;
             ret.formatId = (int)formatId;
 
-            double utc_testvalue = 0;
+            double lastTimeStamp = 0;
             if (scanHeaderSize > 9)
             {
                 bdw[3] = data[pos++];
@@ -1351,7 +1351,7 @@ namespace OpenTKLib
                 uintnum = BitConverter.ToUInt32(bdw, 0);
                 if (uintnum > 0)
                 {
-                    utc_testvalue = uintnum;
+                    lastTimeStamp = uintnum;
                 }
             }
 
@@ -1364,14 +1364,14 @@ namespace OpenTKLib
                 uintnum = BitConverter.ToUInt32(bdw, 0);
                 if (uintnum > 0)
                 {
-                    double baseSec = (double)uintnum;
+                    double baseSec = uintnum;
                     ret.isAbsoluteUTC = true;
                     ret.baseUtc = new DateTime(1970, 1, 1, 0, 0, 0);
                     ret.baseUtc = ret.baseUtc.AddSeconds(baseSec);
                     ret.baseUtc = ret.baseUtc.AddMilliseconds(timeStamp);
                     ret.baseLastUtc = new DateTime(1970, 1, 1, 0, 0, 0);
                     ret.baseLastUtc = ret.baseLastUtc.AddSeconds(baseSec);
-                    ret.baseLastUtc = ret.baseLastUtc.AddMilliseconds(utc_testvalue);
+                    ret.baseLastUtc = ret.baseLastUtc.AddMilliseconds(lastTimeStamp);
 
                     if (uintnum == 0)
                     {
