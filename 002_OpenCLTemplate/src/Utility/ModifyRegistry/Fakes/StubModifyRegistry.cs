@@ -72,7 +72,7 @@ namespace Utility.ModifyRegistry.Fakes
 
 namespace Microsoft.QualityTools.Testing.Fakes.Delegates
 {
-    /// <summary>Delegates used by OPENCLTemplate.Fakes</summary>
+    /// <summary>Delegates used by OpenCLTemplate.Fakes</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static class OpenCLTemplateDelegates
     {
